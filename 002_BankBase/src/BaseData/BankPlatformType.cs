@@ -1,0 +1,13 @@
+using BankBase.Tools;
+
+namespace BankBase.BaseData
+{
+    public enum BankPlatformType
+    {
+        /// <summary>
+        /// The numbering starts at 1, so a default 0 is not a valid platform.
+        /// </summary>
+        [CustomValue("个人网银")]  Personal = 1,
+        [CustomValue("企业网银")]  Enterprise = 2
+    }
+}

@@ -1,0 +1,16 @@
+using BankBase.BaseData;
+using BankBase.Business;
+using BankBase.Business.BizTask;
+using BankBase.Tools.FormListener;
+using BankBase.Views;
+using System.Windows.Forms;
+
+namespace BankBase.BaseOperation
+{
+    /// <summary>
+    /// 企业银行登录基类
+    /// </summary>
+    public abstract class EnterpriseLoginBase : BankLoginBase, IEnterpriseLoginOperation
+    {
+    }
+}

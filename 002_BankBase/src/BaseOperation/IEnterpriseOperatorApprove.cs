@@ -1,0 +1,18 @@
+namespace BankBase.BaseOperation
+{
+    /// <summary>
+    /// Operator (release) role for enterprise banking.
+    /// </summary>
+    public interface IEnterpriseOperatorApprove : IEnterpriseApproveOperation
+    {
+        #region 关闭窗口操作
+
+        /// <summary>
+        /// 关闭银行U盾服务窗口
+        /// </summary>
+        /// <returns></returns>
+        bool Close();
+
+        #endregion
+    }
+}

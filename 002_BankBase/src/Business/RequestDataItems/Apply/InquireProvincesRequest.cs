@@ -1,0 +1,6 @@
+namespace BankBase.Business.RequestDataItems.Apply
+{
+    public class InquireProvincesRequest : ApplyBasetRequest
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using Newtonsoft.Json;
+
+namespace BankBase.Business.RequestDataItems.Web
+{
+    /// <summary>
+    /// Lookup of frequently used payee accounts for a department and payment method.
+    /// </summary>
+    public class InquiryUsuallyAccountInfoRequest : Apply.ApplyBasetRequest
+    {
+        [JsonProperty("DepartID")]
+        public string DepartId { get; set; }
+        [JsonProperty("paymentMethod")]
+        public string PaymentMethod { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using BankBase.BaseData;
+
+namespace BankBase.Flow
+{
+    /// <summary>
+    /// Overrides nothing, so every limit, check and date split is inherited from the base class.
+    /// </summary>
+    public class BankFlowRuleCMBPersonal : BankFlowRuleBase
+    {
+    }
+}

@@ -1,0 +1,53 @@
+using BankCtrl;
+using BankBase.BaseData;
+using BankBase.Common;
+using BankBase.Flow.XIB;
+using BankBase.MessageDialog;
+using BankBase.ScreenCapture;
+using System;
+using System.Collections.Generic;
+
+namespace BankBase.Flow
+{
+    /// <summary>
+    /// Every limit is zeroed and the range check accepts any span, so this rule imposes no date
+    /// restriction of its own.
+    /// </summary>
+    public class BankFlowRuleXIBEnterprise : BankFlowRuleBase
+    {
+        /// <summary>
+        /// Zero overrides whatever year limit the base class supplies.
+        /// </summary>
+        public override float YearLimit
+        {
+            get
+            {
+                return 0;
+            }
+        }
+
+        public override int MonthLimit
+        {
+            get
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Accepts every from/to pair, including a reversed range.
+        /// </summary>
+        protected override bool CheckTimeValidateRule(DateTime fromTime, DateTime toTime)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Returns null instead of a list, so callers must handle a null result.
+        /// </summary>
+        public override List<FlowDateInfo> GetFlowDateInfo(DateTime beginTime, DateTime endTime)
+        {
+            return null;
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using BankCtrl;
+using BankBase.BaseData;
+using BankBase.Common;
+using BankBase.Flow.XIB;
+using BankBase.MessageDialog;
+using System;
+using System.Collections.Generic;
+using BankBase.ScreenCapture;
+
+namespace BankBase.Flow
+{
+    /// <summary>
+    /// Every limit is zeroed and the range check always passes, so this rule leaves date ranges
+    /// unrestricted.
+    /// </summary>
+    public class BankFlowRuleXIBPersonal : BankFlowRuleBase
+    {
+        public override float YearLimit
+        {
+            get
+            {
+                return 0;
+            }
+        }
+
+        public override int MonthLimit
+        {
+            get
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Accepts every pair of dates, in either order.
+        /// </summary>
+        protected override bool CheckTimeValidateRule(DateTime fromTime, DateTime toTime)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Returns null instead of a list of date ranges; callers must guard against it.
+        /// </summary>
+        public override List<FlowDateInfo> GetFlowDateInfo(DateTime beginTime, DateTime endTime)
+        {
+            return null;
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using BankBase.BaseChromeControl;
+using BankBase.BaseContent;
+using BankBase.BaseData;
+using BankBase.BaseOperation;
+using BankBase.Business;
+using BankBase.Common;
+using BankBase.Customization;
+using BankBase.Services;
+using BankBase.Utilities;
+using ToolsLibrary;
+using Act.MsOffice.Wrap.Excel;
+using System;
+
+namespace BankBase.Receipt
+{
+    /// <summary>
+    /// Uses the base limits, but accepts every date range.
+    /// </summary>
+    public class BankReceiptRuleCCBPersonal : BankReceiptRuleBase
+    {
+        /// <summary>
+        /// Always returns true for any pair of times.
+        /// </summary>
+        protected override bool CheckTimeValidateRule(DateTime fromTime, DateTime toTime)
+        {
+            return true;
+        }
+
+    }
+}

@@ -1,0 +1,30 @@
+using BankBase.BaseChromeControl;
+using BankBase.BaseContent;
+using BankBase.BaseData;
+using BankBase.BaseOperation;
+using BankBase.Business;
+using BankBase.Common;
+using BankBase.Customization;
+using BankBase.Services;
+using BankBase.Utilities;
+using ToolsLibrary;
+using Act.MsOffice.Wrap.Excel;
+
+namespace BankBase.Receipt
+{
+    /// <summary>
+    /// Receipt rule with a zero year and day limit; date validation is inherited from the base.
+    /// </summary>
+    public class BankReceiptRuleCIBEnterprise : BankReceiptRuleBase
+    {
+        public override float YearLimit
+        {
+            get { return 0F; }
+        }
+
+        public override int DayLimit
+        {
+            get { return 0; }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using BankBase.BaseChromeControl;
+using BankBase.BaseContent;
+using BankBase.BaseData;
+using BankBase.BaseOperation;
+using BankBase.Business;
+using BankBase.Common;
+using BankBase.Customization;
+using BankBase.Services;
+using BankBase.Utilities;
+using ToolsLibrary;
+using Act.MsOffice.Wrap.Excel;
+using System;
+
+namespace BankBase.Receipt
+{
+    /// <summary>
+    /// Receipt rule with a zero year and day limit that accepts every date range.
+    /// </summary>
+    public class BankReceiptRuleCITICPersonal : BankReceiptRuleBase
+    {
+        public override float YearLimit
+        {
+            get { return 0F; }
+        }
+
+        public override int DayLimit
+        {
+            get { return 0; }
+        }
+
+        /// <summary>
+        /// Always returns true for any pair of times.
+        /// </summary>
+        protected override bool CheckTimeValidateRule(DateTime fromTime, DateTime toTime)
+        {
+            return true;
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using BankBase.BaseData;
+using System;
+using System.Collections.Generic;
+
+namespace BankBase.Receipt
+{
+    /// <summary>
+    /// 浦发银行转账回单规则类
+    /// </summary>
+    public class BankReceiptRuleISPDBEnterprise : BankReceiptRuleBase
+    {
+        /// <summary>
+        /// 年查询限制
+        /// </summary>
+        public override float YearLimit
+        {
+            get { return 0; }
+        }
+
+        /// <summary>
+        /// 月查询限制
+        /// </summary>
+        public override int MonthLimit
+        {
+            get { return 0; }
+        }
+
+        /// <summary>
+        /// Every from/to span passes this class-specific check.
+        /// </summary>
+        protected override bool CheckTimeValidateRule(DateTime fromTime, DateTime toTime)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Returns null rather than a list of periods, so callers must handle null.
+        /// </summary>
+        public override List<ReceiptDateInfo> GetReceiptDateInfo(DateTime beginTime, DateTime endTime)
+        {
+            return null;
+        }
+    }
+}

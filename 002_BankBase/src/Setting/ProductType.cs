@@ -1,0 +1,14 @@
+using BankBase.Common.Log;
+using BankBase.Common.RequestDataProcessMgr;
+using BankBase.Util.Network.Request.ZJXML;
+using System.Windows.Forms;
+
+namespace BankBase.Setting {
+    /// <summary>
+    /// Product line selector with two values; the code gives nothing more about either.
+    /// </summary>
+    public enum ProductType {
+        TELLELIA,
+        YCN
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using System.Windows.Forms;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace BankBase.Views
+{
+    /// <summary>
+    /// Browser control whose site suppresses script dialogs and help windows, so pages cannot block
+    /// the user or automation.
+    /// </summary>
+    public class MyWebBrowser : WebBrowser
+    {
+        /// <summary>
+        /// Replaces the default site so MSHTML asks this object before it shows message boxes or
+        /// help.
+        /// </summary>
+        private class HostingWebBrowser : WebBrowserSite, UnsafeNativeMethods.IDocHostShowUI, NativeMethods.IOleCommandTarget
+        {
+            public HostingWebBrowser(WebBrowser host) : base(host)
+            {
+            }
+
+            /// <summary>
+            /// An empty body means no help window is ever shown.
+            /// </summary>
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            void UnsafeNativeMethods.IDocHostShowUI.ShowHelp(ref UnsafeNativeMethods._RemotableHandle a, string b, uint e, uint i, UnsafeNativeMethods.tagPOINT m, object n)
+            {
+            }
+
+            /// <summary>
+            /// Filling the out value and returning lets MSHTML treat the message box as handled, so
+            /// none appears.
+            /// </summary>
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            void UnsafeNativeMethods.IDocHostShowUI.ShowMessage(ref UnsafeNativeMethods._RemotableHandle a, string b, string e, uint i, string m, uint n, out int o)
+            {
+                // The out value must be assigned before returning; zero is the reported dialog
+                // result.
+                o = 0;
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            public int QueryStatus(ref Guid a, int b, NativeMethods.OLECMD e, IntPtr i)
+            {
+                // Returns zero, which is S_OK in COM terms, for every command queried.
+                return 0;
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            public int Exec(ref Guid a, int b, int e, object[] i, int m)
+            {
+                // Returns zero, which is S_OK, so every command counts as handled and no default
+                // action follows, script error dialogs included.
+                return 0;
+            }
+        }
+    }
+}
