@@ -4,7 +4,7 @@ using BankBase.Common.Browser;
 
 namespace EnterpriseReceipts
 {
-	internal class WebReceiptUpdater : BaseOperation.EnterpriseReceiptBase
+	internal class WebReceiptUpdater : BankBase.BaseOperation.EnterpriseReceiptBase
 	{
 		/// <summary>
 		/// Empty override, so the web document is never changed here.

@@ -1,14 +1,7 @@
 using System.Drawing;
 using BankBase.BaseData;
-using BankBase.Common.Browser;
-using BankBase.Common.Config;
-using BankBase.Common.Manager;
-using BankBase.Log;
 using BankBase.Util;
-using BankBase.Util.Win32;
-using Microsoft.Web.WebView2.Core;
 using Newtonsoft.Json.Linq;
-using BankBase.Util.FastJSON;
 
 namespace BankBase.Banks
 {

@@ -14,6 +14,8 @@ namespace BankBase.BaseData
 
         [CustomValue("审批支出-放款")] Operator,
 
-        [CustomValue("审批支出-放款")] Person
+        [CustomValue("审批支出-放款")] Person,
+
+        [CustomValue("回单")] Receipt
     }
 }

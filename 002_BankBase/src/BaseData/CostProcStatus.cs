@@ -33,6 +33,16 @@ namespace BankBase.BaseData
         [CustomValue("等待修改")]
         WaitForModify = 8,
         [CustomValue("已修改待审批")]
-        OverModifyAndPending = 9
+        OverModifyAndPending = 9,
+        [CustomValue("待提交")]
+        PendingSubmission = 10,
+        [CustomValue("待审批")]
+        PendingApproval = 11,
+        [CustomValue("审批中")]
+        UnderApproval = 12,
+        [CustomValue("审批拒绝")]
+        Rejected = 13,
+        [CustomValue("审批通过")]
+        Approved = 14
     }
 }

@@ -4,17 +4,9 @@ using BankBase.BaseData;
 using BankBase.BaseData.ApproveData;
 using BankBase.Business;
 using BankBase.Business.ResponseDataItems;
-using BankBase.Business.ResponseDataItems.Account;
 using BankBase.Business.ResponseDataItems.Apply;
-using BankBase.Business.ResponseDataItems.State;
-using BankBase.Configs;
 using BankBase.Event;
-using BankBase.Exception;
-using BankBase.IO.DeviceData;
-using BankBase.Log;
-using BankBase.ProtocolControl;
 using BankBase.Services;
-using BankBase.Tools.Tool;
 
 
 namespace BankBase.BaseOperation

@@ -1,7 +1,6 @@
 using BankBase.BaseData;
 using BankBase.BaseData.ApproveData;
 using BankBase.Business.ResponseDataItems.Apply;
-using BankBase.ProtocolControl;
 using BankBase.Services;
 
 namespace BankBase.BaseOperation

@@ -1,17 +1,11 @@
 using System.Windows.Forms;
-using Aliyun.OSS;
 using BankBase.BaseData;
 using BankBase.BaseData.FlowData;
 using BankBase.Business;
 using BankBase.Business.Entity;
-using BankBase.Business.RequestDataItems.Apply.GetDetailChild;
 using BankBase.Business.ResponseDataItems;
 using BankBase.Business.ResponseDataItems.Apply;
-using BankBase.Business.ResponseDataItems.Income;
-using BankBase.Exception;
-using BankBase.Log;
 using BankBase.Services;
-using BankBase.Tools.Tool;
 using Newtonsoft.Json.Linq;
 
 namespace BankBase.BaseOperation

@@ -1,7 +1,6 @@
 using BankBase.BaseData;
 using BankBase.Business;
 using BankBase.Business.BizTask;
-using BankBase.Tools.FormListener;
 using BankBase.Views;
 using System.Windows.Forms;
 

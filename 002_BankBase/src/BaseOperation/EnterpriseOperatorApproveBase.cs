@@ -5,15 +5,7 @@ using BankBase.Business;
 using BankBase.Business.RequestDataItems.Apply;
 using BankBase.Business.ResponseDataItems;
 using BankBase.Business.ResponseDataItems.Apply;
-using BankBase.Business.ResponseDataItems.Setting;
-using BankBase.Configs;
-using BankBase.Exception;
-using BankBase.IO;
-using BankBase.IO.Device;
-using BankBase.Log;
-using BankBase.ProtocolControl;
 using BankBase.Services;
-using BankBase.Tools.Tool;
 
 namespace BankBase.BaseOperation
 {

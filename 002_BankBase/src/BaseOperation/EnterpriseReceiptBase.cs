@@ -3,8 +3,6 @@ using BankBase.BaseData;
 using BankBase.Business;
 using BankBase.Business.BizTask;
 using BankBase.Business.Entity;
-using BankBase.Common.Log;
-using BankBase.Tools.FormListener;
 using BankBase.Views;
 
 namespace BankBase.BaseOperation

@@ -1,15 +1,10 @@
 using System.Windows.Forms;
 using BankBase.BaseData;
 using BankBase.BaseData.FlowData;
-using BankBase.BaseData.IncomeData;
 using BankBase.Business;
 using BankBase.Business.Entity;
-using BankBase.Business.RequestDataItems.Apply.GetDetailChild;
 using BankBase.Business.ResponseDataItems;
 using BankBase.Business.ResponseDataItems.Apply;
-using BankBase.Business.ResponseDataItems.Income;
-using BankBase.Exception;
-using BankBase.Log;
 using BankBase.Services;
 using Newtonsoft.Json.Linq;
 

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using BankBase.BaseData;
-using BankBase.Common.File;
-using BankBase.Common.Log;
 
 namespace BankBase.BaseOperation
 {

@@ -1,6 +1,4 @@
-using BankCtrl;
 using BankBase.BaseData;
-using BankBase.ScreenCapture;
 using System;
 using System.Collections.Generic;
 

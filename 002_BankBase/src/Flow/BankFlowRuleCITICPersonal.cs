@@ -1,6 +1,5 @@
 using System;
 using BankBase.BaseData;
-using BankCtrl;
 
 namespace BankBase.Flow
 {

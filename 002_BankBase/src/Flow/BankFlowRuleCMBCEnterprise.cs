@@ -1,4 +1,3 @@
-using BankCtrl;
 using BankBase.BaseData;
 
 namespace BankBase.Flow

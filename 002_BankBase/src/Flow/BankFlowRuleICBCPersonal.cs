@@ -1,7 +1,5 @@
-using BankCtrl;
 using BankBase.BaseData;
 using System;
-using BankBase.ScreenCapture;
 
 namespace BankBase.Flow
 {

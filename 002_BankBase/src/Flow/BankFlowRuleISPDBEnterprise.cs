@@ -1,4 +1,3 @@
-using BankCtrl;
 using System;
 using System.Collections.Generic;
 

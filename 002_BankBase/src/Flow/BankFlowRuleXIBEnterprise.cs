@@ -1,9 +1,5 @@
-using BankCtrl;
 using BankBase.BaseData;
 using BankBase.Common;
-using BankBase.Flow.XIB;
-using BankBase.MessageDialog;
-using BankBase.ScreenCapture;
 using System;
 using System.Collections.Generic;
 

@@ -1,11 +1,7 @@
-using BankCtrl;
 using BankBase.BaseData;
 using BankBase.Common;
-using BankBase.Flow.XIB;
-using BankBase.MessageDialog;
 using System;
 using System.Collections.Generic;
-using BankBase.ScreenCapture;
 
 namespace BankBase.Flow
 {

@@ -1,15 +1,10 @@
 using System.Collections.Generic;
-using BankBase.BaseChromeControl;
 using BankBase.BaseContent;
 using BankBase.BaseData;
 using BankBase.BaseOperation;
 using BankBase.Business;
 using BankBase.Common;
-using BankBase.Customization;
 using BankBase.Services;
-using BankBase.Utilities;
-using ToolsLibrary;
-using Act.MsOffice.Wrap.Excel;
 using System;
 
 namespace BankBase.Receipt

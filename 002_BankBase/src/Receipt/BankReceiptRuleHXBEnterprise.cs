@@ -1,16 +1,11 @@
-using BankBase.BaseChromeControl;
 using BankBase.BaseContent;
 using BankBase.BaseData;
 using BankBase.BaseOperation;
 using BankBase.Business;
 using BankBase.Common;
-using BankBase.Customization;
 using BankBase.Services;
-using BankBase.Utilities;
 using System;
 using System.Collections.Generic;
-using ToolsLibrary;
-using Act.MsOffice.Wrap.Excel;
 using System.Security.Policy;
 
 namespace BankBase.Receipt

@@ -17,12 +17,9 @@ using BankBase.Business.ResponseDataItems.Apply;
 using BankBase.Business.ResponseDataItems.Income;
 using BankBase.Business.ResponseDataItems.Web;
 using BankBase.Business.ResponseDataItems.Web.Apply;
-using BankBase.Common.Log;
-using BankBase.Common.RequestDataProcessMgr;
 using BankBase.Setting;
 using BankBase.Util.Network;
 using Newtonsoft.Json;
-using ZxingUtil;
 
 namespace BankBase.Services {
     /// <summary>

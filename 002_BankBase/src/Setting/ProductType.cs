@@ -1,6 +1,3 @@
-using BankBase.Common.Log;
-using BankBase.Common.RequestDataProcessMgr;
-using BankBase.Util.Network.Request.ZJXML;
 using System.Windows.Forms;
 
 namespace BankBase.Setting {

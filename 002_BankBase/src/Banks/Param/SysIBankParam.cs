@@ -324,7 +324,7 @@ namespace BankBase.Banks.Param
                 oChannelsCommand = value;
             }
         }
-        ChannelsCommand oChannelsCommand = null;
+        ChannelsCommand oChannelsCommand;
 
 
         /// <summary>

@@ -1,4 +1,3 @@
-using BankBase.Business.BaseData;
 
 namespace BankBase.Business.BankDataItems
 {

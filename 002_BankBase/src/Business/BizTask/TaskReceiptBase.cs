@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Web;
 using BankBase.Business.BankDataItems;
-using BankBase.Business.BaseDataItem;
 using BankBase.Business.ResponseDataItems;
 using BankBase.Business.RequestDataItems.Apply;
-using BankBase.Business.BizTask.Events;
 using BankBase.BaseData.ReceiptData;
-using BankBase.Business.BizTask.Config;
-using BankBase.Business.BizTask.Context;
 using BankBase.Business.BaseService;
 using BankBase.Common;
 

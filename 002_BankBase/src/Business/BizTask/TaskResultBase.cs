@@ -1,8 +1,5 @@
 using BankBase.Business.BankDataItems;
-using BankBase.Business.BaseData;
-using BankBase.Business.BizTask.Context;
 using BankBase.Common;
-using BankBase.Configure;
 using System.Threading.Tasks;
 
 namespace BankBase.Business.BizTask

@@ -11,5 +11,6 @@ namespace BankBase.Business.Pipe
         /// </summary>
         T_QueryAccout = 0,
         UploadTelleliaUkeyState,
+        JPTeller01,
     }
 }

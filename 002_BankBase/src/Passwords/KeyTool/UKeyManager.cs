@@ -1,7 +1,4 @@
 using BankBase.BaseData;
-using BankBase.Passwords.GTOTPTokenSDK;
-using BankBase.Utils;
-using Invoke;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;

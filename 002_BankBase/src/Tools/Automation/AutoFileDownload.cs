@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using mouseKeyBoard;
 using Timers = System.Timers;
 using BankBase;
 using System;

@@ -1,5 +1,4 @@
 using BankBase.BaseData;
-using BankBase.Bean;
 using System.Collections.Generic;
 
 namespace BankBase.Business.Entity.Income

@@ -5,7 +5,7 @@ namespace BankBase.Business.RequestDataItems.Web
     /// <summary>
     /// Lookup of frequently used payee accounts for a department and payment method.
     /// </summary>
-    public class InquiryUsuallyAccountInfoRequest : Apply.ApplyBasetRequest
+    public class InquiryUsuallyAccountInfoRequest : RequestDataItems.Apply.ApplyBasetRequest
     {
         [JsonProperty("DepartID")]
         public string DepartId { get; set; }

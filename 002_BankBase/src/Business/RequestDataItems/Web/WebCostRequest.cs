@@ -7,7 +7,7 @@ namespace BankBase.Business.RequestDataItems.Web
     /// Request body for an expense payment application; every value is sent as a string, so amounts
     /// and flags must be formatted by the caller.
     /// </summary>
-    public class WebCostRequest : Apply.ApplyBasetRequest
+    public class WebCostRequest : RequestDataItems.Apply.ApplyBasetRequest
     {
         [JsonProperty("screenNum")]
         public string ScreenNum { get; set; }

@@ -1,4 +1,3 @@
-using BankBase.Business.PostDataItems.Main;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

@@ -6,7 +6,7 @@ namespace BankBase.Business.RequestDataItems.Web.Setting
     /// Log entry for one face-verification step; fields marked required in the comments must be
     /// filled before sending.
     /// </summary>
-    public class UploadLogRequest : Apply.ApplyBasetRequest
+    public class UploadLogRequest : RequestDataItems.Apply.ApplyBasetRequest
     {
         // 业务部门代码
         [JsonProperty("departID")]

@@ -1,6 +1,3 @@
-using AppSetupBridge.Model;
-using BankBase.Business.RequestDataItems.Base.Pay;
-using BankBase.Business.ResponseDataItems.Base;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

@@ -1,0 +1,9 @@
+namespace BankBase.Business
+{
+    /// <summary>
+    /// 自定义字段
+    /// </summary>
+    public class CustomFieldModel
+    {
+    }
+}

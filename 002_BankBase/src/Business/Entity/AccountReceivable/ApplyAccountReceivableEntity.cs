@@ -1,0 +1,9 @@
+namespace BankBase.Business.Entity.AccountReceivable
+{
+    /// <summary>
+    /// 应收申请
+    /// </summary>
+    public class ApplyAccountReceivableEntity
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace BankBase.Business.Entity.AccountReceivable
+{
+    /// <summary>
+    /// 应收列表
+    /// </summary>
+    public class FetchReveListEntity
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace BankBase.Business.Entity
+{
+    /// <summary>
+    /// 公司信息
+    /// </summary>
+    public class CompanyResult
+    {
+    }
+}

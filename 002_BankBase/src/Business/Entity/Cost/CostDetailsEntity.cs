@@ -1,0 +1,9 @@
+namespace BankBase.Business.Entity.Cost
+{
+    /// <summary>
+    /// 费用详情
+    /// </summary>
+    public class CostDetailsEntity
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace BankBase.Business.Entity.Cost
+{
+    /// <summary>
+    /// 费用上传结果
+    /// </summary>
+    public class UploadCostResultEntity
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace BankBase.Business.Entity
+{
+    /// <summary>
+    /// 分页信息
+    /// </summary>
+    public class PageInfoEntity
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace BankBase.Business.Entity.balance
+{
+    /// <summary>
+    /// 交易流水号
+    /// </summary>
+    public class AddTradeSeqEntity
+    {
+    }
+}

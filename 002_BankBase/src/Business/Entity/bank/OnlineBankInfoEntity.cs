@@ -1,0 +1,9 @@
+namespace BankBase.Business.Entity.bank
+{
+    /// <summary>
+    /// 网银信息
+    /// </summary>
+    public class OnlineBankInfoEntity
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace BankBase.Business
+{
+    /// <summary>
+    /// 结果
+    /// </summary>
+    public class Result
+    {
+    }
+}

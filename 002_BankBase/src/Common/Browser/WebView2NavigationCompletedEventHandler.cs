@@ -1,0 +1,7 @@
+namespace BankBase.Common.Browser
+{
+    /// <summary>
+    /// WebView2 页面导航完成
+    /// </summary>
+    public delegate void WebView2NavigationCompletedEventHandler(object sender, WebView2NavigationCompletedEventArgs e);
+}
