@@ -536,5 +536,11 @@ namespace BankBase.Business
         [CustomValue("dataMining/rest/WebBasePc/setTheEncryptionMethod")]
         SetTheEncryptionMethod = 171,
 
+        /// <summary>
+        /// 获取服务器时间
+        /// </summary>
+        [CustomValue("dataMining/rest/WebBasePc/getServerTime")]
+        GetServerTime = 172,
+
     }
 }
