@@ -91,10 +91,11 @@ namespace BankBase.Receipt
         /// <returns></returns>
         public virtual List<ReceiptDateInfo> GetReceiptDateInfo(DateTime beginTime, DateTime endTime)
         {
+            // The base answers the whole range as one period, as the flow rule base does; a rule
+            // whose bank must split the range overrides this.
+            List<ReceiptDateInfo> result = new List<ReceiptDateInfo> { new ReceiptDateInfo { EndDate = endTime, BeginDate = beginTime } };
 
-            // The base returns null rather than an empty list, so callers must check for null
-            // before iterating the query periods.
-            return null;
+            return result;
         }
 
 
