@@ -20,7 +20,7 @@ namespace BankBase.Flow
             switch (bankType)
             {
                 case BankType.SZPAB_ENTERPRISE:
-                    flowRule = new BankFlowRuleSZPABEnterprise();
+                    flowRule = new BankFlowRulePABEnterprise();
                     break;
                 case BankType.PSBC_ENTERPRISE:
                     flowRule = new BankFlowRulePSBCEnterprise();
@@ -80,7 +80,7 @@ namespace BankBase.Flow
                     flowRule = new BankFlowRuleCEBPersonal();
                     break;
                 case BankType.COMM_PERSONAL:
-                    flowRule = new BankFlowRuleCOMMPersonal();
+                    flowRule = new BankFlowRuleBCMPersonal();
                     break;
                 case BankType.HXBANK_PERSONAL:
                     flowRule = new BankFlowRuleHXBPersonal();

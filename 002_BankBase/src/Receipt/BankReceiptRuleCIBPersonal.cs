@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using BankBase.BaseContent;
 using BankBase.BaseData;
-using BankBase.BaseOperation;
 using BankBase.Business;
 using BankBase.Common;
 using BankBase.Services;

@@ -1,6 +1,5 @@
 using BankBase.BaseContent;
 using BankBase.BaseData;
-using BankBase.BaseOperation;
 using BankBase.Business;
 using BankBase.Common;
 using BankBase.Services;

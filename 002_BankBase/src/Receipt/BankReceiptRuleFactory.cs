@@ -48,9 +48,9 @@ namespace BankBase.Receipt
                         return new BankReceiptRuleCCBPersonal();
                 case BankType.ABOC:
                     if (useType == BankPlatformType.ENTERPRISE)
-                        return new BankReceiptRuleABOCEnterprise();
+                        return new BankReceiptRuleSOLMERENEnterprise();
                     else
-                        return new BankReceiptRuleABOCPersonal();
+                        return new BankReceiptRuleSOLMERENPersonal();
                 case BankType.BOC:
                     if (useType == BankPlatformType.ENTERPRISE)
                         return new BankReceiptRuleBOCEnterprise();
@@ -68,9 +68,9 @@ namespace BankBase.Receipt
                         return new BankReceiptRuleCMTBPersonal();
                 case BankType.SPAB:
                     if (useType == BankPlatformType.ENTERPRISE)
-                        return new BankReceiptRuleSPABEnterprise();
+                        return new BankReceiptRulePABEnterprise();
                     else
-                        return new BankReceiptRuleSPABPersonal();
+                        return new BankReceiptRulePABPersonal();
                 case BankType.BOBJ:
                     if (useType == BankPlatformType.ENTERPRISE)
                         return new BankReceiptRuleBOBJEnterprise();
@@ -139,9 +139,9 @@ namespace BankBase.Receipt
                         return new BankReceiptRuleCMBHPersonal();
                 case BankType.BCCB:
                     if (useType == BankPlatformType.ENTERPRISE)
-                        return new BankReceiptRuleBCCBEnterprise();
+                        return new BankReceiptRuleBOBJEnterprise();
                     else
-                        return new BankReceiptRuleBCCBPersonal();
+                        return new BankReceiptRuleBOBJPersonal();
             }
             // Reached for any bank type without a case, so callers must handle a null rule before
             // checking dates or splitting a range.

@@ -1,0 +1,9 @@
+namespace BankBase.Flow
+{
+    /// <summary>
+    /// CIBANK 个人账户
+    /// </summary>
+    public class BankFlowRuleCIBankPersonal : BankFlowRuleBase
+    {
+    }
+}

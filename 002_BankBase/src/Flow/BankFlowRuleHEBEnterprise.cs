@@ -1,0 +1,9 @@
+namespace BankBase.Flow
+{
+    /// <summary>
+    /// 河北银行企业账户
+    /// </summary>
+    public class BankFlowRuleHEBEnterprise : BankFlowRuleBase
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace BankBase.Flow
+{
+    /// <summary>
+    /// 上海银行企业账户
+    /// </summary>
+    public class BankFlowRuleSHEnterprise : BankFlowRuleBase
+    {
+    }
+}
