@@ -269,14 +269,14 @@ namespace BankBase.BaseData
         [CustomValue("工商银行个人")] ICBC_PERSONAL = 48,
 
         /// <summary>
-        /// 中国工商银行企业
+        /// CIBANK企业
         /// </summary>
-        [CustomValue("中国工商银行企业")] CIBANK_ENTERPRISE = 49,
+        [CustomValue("CIBANK企业")] CIBANK_ENTERPRISE = 49,
 
         /// <summary>
-        /// 中国工商银行个人
+        /// CIBANK个人
         /// </summary>
-        [CustomValue("中国工商银行个人")] CIBANK_PERSONAL = 50,
+        [CustomValue("CIBANK个人")] CIBANK_PERSONAL = 50,
 
         /// <summary>
         /// 中信银行个人
