@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace BankBase.RemoteUSB
 {
+	[StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi)]
 	public class DevList
 	{
 		/// <summary>
@@ -13,11 +14,13 @@ namespace BankBase.RemoteUSB
 		public Device dev;
 	}
 
+	[StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi)]
 	public class Device
 	{
 		public DevProp Dev;
 		public UsbProp Usb;
 	}
+	[StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi)]
 	public class DevProp
 	{
 		/// <summary>

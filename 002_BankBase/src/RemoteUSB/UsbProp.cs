@@ -1,8 +1,11 @@
+using System.Runtime.InteropServices;
+
 namespace BankBase.RemoteUSB
 {
     /// <summary>
     /// 返回的数据
     /// </summary>
+    [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi)]
     public class UsbProp
     {
         //usb ukey 序号
