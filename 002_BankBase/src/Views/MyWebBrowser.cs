@@ -12,6 +12,14 @@ namespace BankBase.Views
     public class MyWebBrowser : WebBrowser
     {
         /// <summary>
+        /// Hands WinForms the suppressing site below instead of its default one.
+        /// </summary>
+        protected override WebBrowserSiteBase CreateWebBrowserSiteBase()
+        {
+            return new HostingWebBrowser(this);
+        }
+
+        /// <summary>
         /// Replaces the default site so MSHTML asks this object before it shows message boxes or
         /// help.
         /// </summary>
