@@ -1,4 +1,4 @@
-using BankBase.Business.RequestDataItems.Apply;
+using BankBase.BaseData.ApproveData;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -8,16 +8,19 @@ namespace BankBase.Tests
     public class ContractTests
     {
         [Fact]
-        public void RequestSerialisesToItsWireKeys()
+        public void TransferDataRoundTripsThroughItsWireKeys()
         {
-            var request = new ApplyRefuseCostRequest { SessionID = "s1", Authid = "a1", Refuse = "no", DepartID = "d1" };
+            var wireIn = "{\"trans_id\":\"T1\",\"collection_bank\":\"工商银行\",\"collection_city\":\"福州\",\"trace_amount\":\"12.50\",\"changeBanks\":[{\"BANKNAME\":\"建设银行\"}]}";
 
-            JObject wire = JObject.Parse(JsonConvert.SerializeObject(request));
+            TransferData transfer = JsonConvert.DeserializeObject<TransferData>(wireIn);
+            JObject wireOut = JObject.Parse(JsonConvert.SerializeObject(transfer));
 
-            Assert.Equal("s1", (string)wire["SessionID"]);
-            Assert.Equal("a1", (string)wire["Authid"]);
-            Assert.Equal("no", (string)wire["Refuse"]);
-            Assert.Equal("d1", (string)wire["DepartID"]);
+            Assert.Equal("工商银行", transfer.old_collection_bank);
+            Assert.Equal("福州", transfer.old_collection_city);
+            Assert.Equal("建设银行", transfer.ChangeBanks[0].BANKNAME);
+            Assert.Equal("T1", (string)wireOut["trans_id"]);
+            Assert.Equal("工商银行", (string)wireOut["collection_bank"]);
+            Assert.Equal("12.50", (string)wireOut["trace_amount"]);
         }
     }
 }

@@ -117,8 +117,7 @@ namespace BankBase.BaseData.ApproveData
 
         /// <summary>
         /// The JSON name here is collection_bank, not old_collection_bank. The separate
-        /// collection_bank property further down has no JsonProperty attribute, so take care before
-        /// adding one.
+        /// collection_bank property further down is kept off the wire with JsonIgnore.
         /// </summary>
         [JsonProperty("collection_bank")]
         [DataMember(IsRequired = false)]
@@ -477,14 +476,15 @@ namespace BankBase.BaseData.ApproveData
         }
 
         /// <summary>
-        /// ApprovalReason and collection_bank have no JsonProperty attribute, so they serialize
-        /// under their C# names.
+        /// ApprovalReason has no JsonProperty attribute, so it serializes under its C# name.
+        /// collection_bank is ignored, its JSON name belongs to old_collection_bank.
         /// </summary>
         public string ApprovalReason
         {
             get;
             set;
         }
+        [JsonIgnore]
         public string collection_bank { get; set; }
         /// <summary>
         /// Always true. It has no setter and no backing field.
@@ -500,11 +500,15 @@ namespace BankBase.BaseData.ApproveData
         /// <summary>
         /// These get-only auto properties have no initializer, and no constructor assigns them, so
         /// they always read null. They are distinct from the old_ properties that carry the same
-        /// JSON names.
+        /// JSON names; the three collection_ ones are ignored so that those names bind to the old_
+        /// properties.
         /// </summary>
         public string BANKCODE12D { get; }
+        [JsonIgnore]
         public string collection_province { get; }
+        [JsonIgnore]
         public string collection_city { get; }
+        [JsonIgnore]
         public string collection_subbranch { get; }
 
         /// <summary>
