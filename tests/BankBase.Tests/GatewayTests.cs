@@ -11,6 +11,10 @@ using Xunit;
 
 namespace BankBase.Tests
 {
+    /// <summary>
+    /// WebServiceUtil.Network is static: tests that set it share this collection so they do not run in parallel.
+    /// </summary>
+    [Collection("WebServiceUtil.Network")]
     public class GatewayTests : IDisposable
     {
         private readonly InProcessBackend backend = new InProcessBackend();
