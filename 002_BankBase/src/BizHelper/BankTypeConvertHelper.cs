@@ -1,9 +1,14 @@
 using BankBase.BaseData;
+using BankBase.Tools;
+using BankBase.Tools.Converter.PinYin;
+using System.Linq;
 
 namespace BankBase.BizHelper
 {
     /// <summary>
-    /// Static lookups between bank name, abbreviation, pinyin and BankType.
+    /// Static lookups between bank name, abbreviation, pinyin and BankType. The name of a BankType
+    /// member is its abbreviation and its [CustomValue] its name (BankDatumData); an unknown input
+    /// gives BankType.Default or null.
     /// </summary>
     public class BankTypeConvertHelper
     {
@@ -14,8 +19,8 @@ namespace BankBase.BizHelper
         /// <returns></returns>
         public static BankType GetBankTypeByBankName(string bankName)
         {
-            // Every input, including null, yields BankType.Default here.
-            return BankType.Default;
+            var datum = BankDatumData.Value.BankDatumList.FirstOrDefault(b => b.BankName == bankName);
+            return datum == null ? BankType.Default : (BankType)int.Parse(datum.BankType);
         }
 
         /// <summary>
@@ -25,7 +30,8 @@ namespace BankBase.BizHelper
         /// <returns></returns>
         public static BankType GetBankTypeByAbbreviation(string bankAbbr)
         {
-            return BankType.Default;
+            var datum = BankDatumData.Value.BankDatumList.FirstOrDefault(b => b.BankCode == bankAbbr);
+            return datum == null ? BankType.Default : (BankType)int.Parse(datum.BankType);
         }
 
         /// <summary>
@@ -35,8 +41,7 @@ namespace BankBase.BizHelper
         /// <returns></returns>
         public static string GetBankAbbreviationByBankName(string bankName)
         {
-            // Returns null for any name. Callers must handle a null abbreviation.
-            return null;
+            return BankDatumData.Value.BankDatumList.FirstOrDefault(b => b.BankName == bankName)?.BankCode;
         }
 
         /// <summary>
@@ -46,7 +51,7 @@ namespace BankBase.BizHelper
         /// <returns></returns>
         public static string GetFirstLetterPinyinByBankName(string bankName)
         {
-            return null;
+            return PinYinConverterHelp.GetTotalPingYin(bankName).FirstPingYin.FirstOrDefault();
         }
 
         /// <summary>
@@ -56,18 +61,18 @@ namespace BankBase.BizHelper
         /// <returns></returns>
         public static string GetBankAbbreviationByBankType(BankType bankType)
         {
-            // Returns null for every BankType.
-            return null;
+            var type = ((int)bankType).ToString();
+            return BankDatumData.Value.BankDatumList.FirstOrDefault(b => b.BankType == type)?.BankCode;
         }
 
         public static string GetBankNameByBankAbbreviation(string bankAbbr)
         {
-            return null;
+            return BankDatumData.Value.BankDatumList.FirstOrDefault(b => b.BankCode == bankAbbr)?.BankName;
         }
 
         public static string GetBankNameByBankType(BankType bankType)
         {
-            return null;
+            return bankType.GetCustomValue();
         }
     }
 }

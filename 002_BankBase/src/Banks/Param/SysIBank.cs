@@ -16,8 +16,8 @@ namespace BankBase.Banks.Param
 
 		/// <summary>
 		/// Returns true only when the shared memory holds non-empty JSON that parses to a parameter
-		/// object. On false, including any exception, the current SysIBankParam is left as it was.
-		/// resultMethod is never invoked.
+		/// object, and then hands the JSON read to resultMethod. On false, including any exception,
+		/// the current SysIBankParam is left as it was.
 		/// </summary>
 		public bool Load(Action<string> resultMethod)
 		{
@@ -37,6 +37,7 @@ namespace BankBase.Banks.Param
 						{
 							this.SysIBankParam = sysIBankParam;
 							flag = true;
+							resultMethod?.Invoke(text);
 						}
 					}
 				}
@@ -59,6 +60,11 @@ namespace BankBase.Banks.Param
 		private readonly ShareMem shareMem;
 
 		public SysIBankParam SysIBankParam;
+
+		/// <summary>
+		/// Tag of the receipt result the task waits for (read by BankReceiptBase.WaitBackResult).
+		/// </summary>
+		public string TAB;
 
 		private readonly object syncRoot = new object();
 	}

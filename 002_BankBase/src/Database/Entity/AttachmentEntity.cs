@@ -1,5 +1,6 @@
 using System;
 using BankBase.Database.Sqlite;
+using SQLite;
 
 namespace BankBase.Database.Entity
 {

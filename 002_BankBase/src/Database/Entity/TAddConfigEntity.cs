@@ -1,4 +1,5 @@
 using BankBase.Database.Sqlite;
+using SQLite;
 
 namespace BankBase.Database.Entity
 {

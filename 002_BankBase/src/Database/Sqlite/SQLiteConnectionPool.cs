@@ -78,7 +78,7 @@ namespace BankBase.Database.Sqlite
 			public Entry(SQLiteConnectionString connectionString)
 			{
 				this.ConnectionString = connectionString;
-				this.Connection = new SQLiteConnectionWithLock();
+				this.Connection = new SQLiteConnectionWithLock(connectionString);
 			}
 
 			public SQLiteConnectionWithLock Connection

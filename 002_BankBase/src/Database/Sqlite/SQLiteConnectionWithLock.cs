@@ -5,6 +5,10 @@ namespace BankBase.Database.Sqlite
 {
 	internal class SQLiteConnectionWithLock : SQLiteConnection
 	{
+		public SQLiteConnectionWithLock(SQLiteConnectionString connectionString) : base(connectionString)
+		{
+		}
+
 		/// <summary>
 		/// The caller must dispose the returned object exactly once, on the same thread, because
 		/// Monitor.Exit throws if another thread releases the lock. Disposing it twice also throws.
