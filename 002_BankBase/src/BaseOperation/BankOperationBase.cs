@@ -41,7 +41,7 @@ namespace BankBase.BaseOperation
         #region 页面
         protected WebDocument webDocument;
 
-        public WebDocument MWebDocument
+        public WebDocument WebDocument
         {
             get => webDocument;
             set => webDocument = value;
@@ -666,7 +666,7 @@ namespace BankBase.BaseOperation
         {
             // Throws if the found control is not a TextBox. The result is always "OK".
             taskOperation.TaskItem.UkeyName = ((TextBox)formListener.GetCurrentForm("代理密码框")).Text;
-            return Task.FromResult("OK");
+            return System.Threading.Tasks.Task.FromResult("OK");
         }
         #endregion
     }
@@ -728,7 +728,7 @@ namespace BankBase.BaseOperation
         //获取对账时间
         protected List<FlowDateInfo> GetFlowDateInfo()
         {
-            return BankFlowRule.GetBankFlowDateNotConsider(BankType.ToString());
+            return BankFlowRule.GetFlowDateInfo(BeginTime, EndTime);
         }
         #endregion
 
@@ -789,7 +789,7 @@ namespace BankBase.BaseOperation
                 {
                     // The account comes from the first row of all collected rows, while the date
                     // comes from the current batch.
-                    Log.Info($"开始批操作：当前账户----{totalBankTraceDetails[0].FAccountNo},当前账户时间----{bankTraceDetailsAsync[0].FPayDate}");
+                    Log.Info($"开始批操作：当前账户----{totalBankTraceDetails[0].BankId},当前账户时间----{bankTraceDetailsAsync[0].Time}");
                 }
             }
             

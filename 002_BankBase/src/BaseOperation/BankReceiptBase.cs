@@ -86,8 +86,8 @@ namespace BankBase.BaseOperation
         //获取对账时间
         protected List<ReceiptDateInfo> GetReceiptDateInfo()
         {
-            // The current Sort result and the bank name pick which receipt dates the rule returns.
-            return Rule.GetReceiptDateNotConsider(Sort, BankType.ToString());
+            // The rule splits BeginTime..EndTime into the ranges the bank can query.
+            return Rule.GetReceiptDateInfo(BeginTime, EndTime);
         }
         
         #endregion

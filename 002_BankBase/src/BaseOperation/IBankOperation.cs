@@ -55,5 +55,24 @@ namespace BankBase.BaseOperation
         /// Stores the U-key password for later use by InputUKeyPassword, so it must be set first.
         /// </summary>
         void SetUKeyPassword(string ukeyPassword);
+
+        #region 队列
+
+        /// <summary>
+        /// 在队列中的状态
+        /// </summary>
+        OperationState Status { get; }
+
+        /// <summary>
+        /// 结束执行中的操作
+        /// </summary>
+        void Cancel();
+
+        /// <summary>
+        /// 开始执行操作
+        /// </summary>
+        void StartBankAuto();
+
+        #endregion
     }
 }

@@ -175,7 +175,7 @@ namespace BankBase.BizControl
                 if (operation != null)
                 {
                     operation.StartBankAuto();
-            
+                    OnOperationStartEvent.Invoke(this, new OperationEventArgs() { Operation = operation });
                 }
             }
         }
@@ -191,6 +191,7 @@ namespace BankBase.BizControl
                 // Starts the operation whether or not it is in the list and whatever its status.
                 // The start runs while the lock is held.
                 bankOperation.StartBankAuto();
+                OnOperationStartEvent.Invoke(this, new OperationEventArgs() { Operation = bankOperation });
             }
         }
 

@@ -3,6 +3,8 @@ using BankBase.BaseData;
 using BankBase.BaseOperation;
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace BankBase.BizHelper
@@ -16,7 +18,7 @@ namespace BankBase.BizHelper
         static object syncobj = new object();
 
         /// <summary>
-        /// Maps each BankType to its implementation types. Nothing in this class fills it yet.
+        /// Maps each BankType to its implementation types; InitBankType fills it.
         /// </summary>
         private readonly Dictionary<BankType, List<Type>> bankType = new Dictionary<BankType, List<Type>>();
 
@@ -46,6 +48,16 @@ namespace BankBase.BizHelper
         /// <param name="bankType">银行类型。</param>
         public void InitBankType(BankType bankType)
         {
+            // 宿主已加载该银行的插件：登记插件中的操作类与信息类
+            var types = AppDomain.CurrentDomain.GetAssemblies()
+                .Where(a => a != typeof(BankBizHelper).Assembly && a.GetReferencedAssemblies().Any(r => r.Name == typeof(BankBizHelper).Assembly.GetName().Name))
+                .SelectMany(a => a.GetTypes())
+                .Where(t => t.IsClass && !t.IsAbstract && (typeof(IBankOperation).IsAssignableFrom(t) || typeof(IBankContents).IsAssignableFrom(t)))
+                .ToList();
+            lock (syncobj)
+            {
+                this.bankType[bankType] = types;
+            }
         }
 
         /// <summary>
@@ -62,9 +74,11 @@ namespace BankBase.BizHelper
 
         public T GetOperationInstance<T>(BankType bankType, object parameter) where T : class,IBankOperation
         {
-            // Currently returns null for every type and parameter, so callers must check the
-            // result.
-            return null;
+            // Null when no registered type of this bank is a T.
+            T instance = CreateInstance<T>(bankType, parameter);
+            if (instance is BankOperationBase operation)
+                operation.BankType = bankType;
+            return instance;
         }
 
         /// <summary>
@@ -75,13 +89,30 @@ namespace BankBase.BizHelper
         /// <returns>Type</returns>
         public T GetContantsInstance<T>(BankType bankType) where T : class,IBankContents
         {
-            // Returns null for every BankType.
-            return null;
+            return CreateInstance<T>(bankType, null);
         }
 
         public T GetInstance<T>(BankType bankType)  where T : class
         {
-            return null;
+            return CreateInstance<T>(bankType, null);
+        }
+
+        /// <summary>
+        /// 创建该银行登记的、是 T 的类（插件类可为 internal）；没有时为 null
+        /// </summary>
+        private T CreateInstance<T>(BankType bankType, object parameter) where T : class
+        {
+            List<Type> types;
+            lock (syncobj)
+            {
+                if (!this.bankType.TryGetValue(bankType, out types))
+                    return null;
+            }
+            Type type = types.FirstOrDefault(t => typeof(T).IsAssignableFrom(t));
+            if (type == null)
+                return null;
+            object[] args = parameter == null ? null : new[] { parameter };
+            return (T)Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, args, null);
         }
 
     

@@ -60,6 +60,11 @@ namespace BankBase.Banks.Param
 
 		public SysIBankParam SysIBankParam;
 
+		/// <summary>
+		/// 任务标签：回单结果以它为键
+		/// </summary>
+		public string TAB;
+
 		private readonly object syncRoot = new object();
 	}
 }

@@ -16,6 +16,30 @@ namespace BankBase.Business.BizTask
         List<Receipt.ReceiptDateInfo> dateInfo;
         protected List<BankReceiptDetail> receiptInfos;
 
+        /// <summary>
+        /// 作业的结果消息
+        /// </summary>
+        public TaskReceptEntity TaskReceptEntity { get; set; }
+
+        /// <summary>
+        /// 作业事件：作业执行后以结果消息触发
+        /// </summary>
+        public event EventHandler<TaskEventArgs> EventHandler;
+
+        internal void RaiseEvent(string message)
+        {
+            EventHandler?.Invoke(this, new TaskEventArgs() { EventMessage = message });
+        }
+
+        /// <summary>
+        /// 作业完成
+        /// </summary>
+        public void SendFinishedTask(string message, string bankMessage)
+        {
+            TaskItem.Message = message;
+            global::BankBase.Tools.Log.LogHelper.Log("任务完成：" + message + " " + bankMessage);
+        }
+
         public override async Task<bool> Run()
         {
 
@@ -23,17 +47,15 @@ namespace BankBase.Business.BizTask
             // Throws if SetQueryDateInfo was never called, because dateInfo stays null.
             foreach (Receipt.ReceiptDateInfo date in dateInfo)
             {
-                // A range with no end date is queried up to the current server time.
-                DateTime end = WebServiceUtil.GetServerTime();
-                if (date.EndDate != null)
+                DateTime end = date.EndDate;
+                if (date.EndDate == default(DateTime))
                 {
-                    // Cast is needed because EndDate is nullable; StartDate is cast the same way
-                    // and must not be null.
-                    end = (DateTime)date.EndDate;
+                    // A range with no end date is queried up to the current server time.
+                    end = WebServiceUtil.GetServerTime();
                 }
                 // Once any step fails, the && short-circuits, so later date ranges are neither
                 // queried nor recorded and the method returns false.
-                result = result && await DoQueryReceiptAsync((DateTime)date.StartDate, end);
+                result = result && await DoQueryReceiptAsync(date.BeginDate, end);
 
                 // Recording runs when the list is null or non-empty; an empty list after a query
                 // skips recording for that range.

@@ -1,0 +1,75 @@
+using System;
+using System.Threading.Tasks;
+using BankBase.Business.BaseService;
+using BankBase.Business.RequestDataItems.Operator;
+using BankBase.Business.ResponseDataItems;
+using BankBase.Services;
+
+namespace BankBase.Business.BizTask
+{
+    /// <summary>
+    /// 银行作业任务的基类：执行、结果上报
+    /// </summary>
+    public abstract class TaskBizOperationBase
+    {
+        /// <summary>
+        /// 当前任务项
+        /// </summary>
+        public TaskItem TaskItem { get; set; } = new TaskItem();
+
+        /// <summary>
+        /// 执行作业
+        /// </summary>
+        public virtual Task<bool> Run()
+        {
+            return System.Threading.Tasks.Task.FromResult(true);
+        }
+
+        /// <summary>
+        /// 上报结果的参数
+        /// </summary>
+        public object CallBackParam(string bankHandleResult, string bankMessage = "")
+        {
+            return new UploadResultOperatorRequest()
+            {
+                datetime = DateTimeOffset.Now.ToUnixTimeMilliseconds(),
+                BankHandleResult = bankHandleResult,
+                Reason = TaskItem.Message,
+                ErrorReason = bankMessage,
+            };
+        }
+
+        /// <summary>
+        /// 经由后台网关上报结果，应答交给 result
+        /// </summary>
+        public void UploadTask(object param, ResultFunc result)
+        {
+            try
+            {
+                BaseResponse response = WebServiceUtil.Send<BaseResponse>(RequestType.UploadAuthFlowResult, param);
+                result?.Invoke(response != null && response.IsSuccess(), response?.ErrText);
+            }
+            catch (Exception ex)
+            {
+                result?.Invoke(false, ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// 上报本步结果，请求下一步
+        /// </summary>
+        public void NextTask(string taskMessage, string bankMessage, ResultFunc result)
+        {
+            UploadTask(CallBackParam(taskMessage, bankMessage), result);
+        }
+
+        /// <summary>
+        /// 任务失败且不再推送
+        /// </summary>
+        public void SendFailedAndNoPushTask(string message)
+        {
+            TaskItem.Message = message;
+            global::BankBase.Tools.Log.LogHelper.LogError("任务失败：" + message);
+        }
+    }
+}

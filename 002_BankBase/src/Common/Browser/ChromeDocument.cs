@@ -1,0 +1,9 @@
+namespace BankBase.Common.Browser
+{
+    /// <summary>
+    /// Chrome 浏览器页面
+    /// </summary>
+    public class ChromeDocument
+    {
+    }
+}

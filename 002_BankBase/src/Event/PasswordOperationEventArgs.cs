@@ -1,0 +1,14 @@
+using System;
+
+namespace BankBase.Event
+{
+    /// <summary>
+    /// 界面端设置密码的参数
+    /// </summary>
+    public class PasswordOperationEventArgs : EventArgs
+    {
+        public PasswordType PasswordType { get; set; }
+
+        public string UKeyPassword { get; set; }
+    }
+}

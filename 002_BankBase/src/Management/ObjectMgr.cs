@@ -1,0 +1,21 @@
+using System.Collections.Concurrent;
+
+namespace BankBase.Management
+{
+    /// <summary>
+    /// 按键名保存的共享对象
+    /// </summary>
+    public static class ObjectMgr
+    {
+        private static readonly ConcurrentDictionary<string, object> objects = new ConcurrentDictionary<string, object>();
+
+        /// <summary>
+        /// 取键名对应的对象，没有时为 null
+        /// </summary>
+        public static object get(string key)
+        {
+            objects.TryGetValue(key, out object value);
+            return value;
+        }
+    }
+}
