@@ -1,17 +1,89 @@
 using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
 using BankBase.BaseData;
+using BankBase.BaseOperation;
+using BankBase.BizControl;
+using BankBase.BizHelper;
+using BankBase.Tools.Log;
 
 namespace Host
 {
     /// <summary>
-    /// The host's part: starts the bank library and its plug-in.
+    /// The host's part: starts the bank library, loads the plug-in and runs it through the operation queue.
     /// </summary>
     internal static class Program
     {
+        private static readonly AutoResetEvent completed = new AutoResetEvent(false);
+
         private static void Main()
         {
-            Console.WriteLine("host started: BankBase " + typeof(BankType).Assembly.GetName().Version
-                + ", plug-in " + System.Reflection.Assembly.LoadFrom(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EnterpriseReceipts.dll")).GetName().Name);
+            string baseDir = AppDomain.CurrentDomain.BaseDirectory;
+            LogHelper.Initialize(Path.Combine(baseDir, "Log"));
+            Assembly plugin = Assembly.LoadFrom(Path.Combine(baseDir, "EnterpriseReceipts.dll"));
+            Console.WriteLine("host started: BankBase " + typeof(BankType).Assembly.GetName().Version + ", plug-in " + plugin.GetName().Name);
+
+            BankOperateController controller = BankOperateController.Instance;
+            controller.OnOperationAdd += OnAdd;
+            controller.OnOperationRemoved += OnRemoved;
+            controller.OnOperationStart += OnStart;
+            controller.OnOperationCompleted += OnCompleted;
+
+            IBankReceiptOperation[] operations = new[] { BankType.ICBC, BankType.CCB }.Select(CreateReceiptOperation).ToArray();
+            foreach (IBankReceiptOperation operation in operations)
+                controller.AddOperation(operation);
+
+            // The controller starts the first waiting operation per call: one call per queued operation.
+            for (int i = 0; i < operations.Length; i++)
+            {
+                controller.StartAllOperations();
+                if (!completed.WaitOne(TimeSpan.FromSeconds(30)))
+                    Console.WriteLine("timed out waiting for an operation");
+            }
+
+            SpinWait.SpinUntil(() => operations.All(o => o.Status != OperationState.Working), TimeSpan.FromSeconds(5));
+            foreach (IBankReceiptOperation operation in operations)
+                Console.WriteLine($"end state: {Describe(operation)} {operation.Status}");
+        }
+
+        /// <summary>
+        /// The bank's plug-in operation through BankBizHelper, with the receipt date range.
+        /// </summary>
+        private static IBankReceiptOperation CreateReceiptOperation(BankType bankType)
+        {
+            BankBizHelper.Instance.InitBankType(bankType);
+            IBankReceiptOperation operation = BankBizHelper.Instance.GetOperationInstance<IBankReceiptOperation>(bankType);
+            operation.BeginTime = DateTime.Today.AddDays(-7);
+            operation.EndTime = DateTime.Today;
+            return operation;
+        }
+
+        private static string Describe(IBankOperation operation)
+        {
+            return $"{operation.GetType().Name}({((BankOperationBase)operation).BankType})";
+        }
+
+        private static void OnAdd(object sender, OperationEventArgs e)
+        {
+            Console.WriteLine($"queued: {Describe(e.Operation)} {e.Operation.Status}");
+        }
+
+        private static void OnRemoved(object sender, OperationEventArgs e)
+        {
+            Console.WriteLine($"removed: {Describe(e.Operation)} {e.Operation.Status}");
+        }
+
+        private static void OnStart(object sender, OperationEventArgs e)
+        {
+            Console.WriteLine($"started: {Describe(e.Operation)} {e.Operation.Status}");
+        }
+
+        private static void OnCompleted(object sender, OperationEventArgs e)
+        {
+            Console.WriteLine($"completed: {Describe(e.Operation)}");
+            completed.Set();
         }
     }
 }
