@@ -66,6 +66,7 @@ namespace BankBase.BaseOperation
                 return;
             Log.Info($"取消操作:{BankType}");
             cancelled = true;
+            Status = OperationState.Finished;
             Close();
         }
         #endregion
