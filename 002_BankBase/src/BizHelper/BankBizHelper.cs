@@ -50,7 +50,7 @@ namespace BankBase.BizHelper
         {
             // 宿主已加载该银行的插件：登记插件中的操作类与信息类
             var types = AppDomain.CurrentDomain.GetAssemblies()
-                .Where(a => a != typeof(BankBizHelper).Assembly && a.GetReferencedAssemblies().Any(r => r.Name == typeof(BankBizHelper).Assembly.GetName().Name))
+                .Where(a => !a.IsDynamic && a != typeof(BankBizHelper).Assembly && a.GetReferencedAssemblies().Any(r => r.Name == typeof(BankBizHelper).Assembly.GetName().Name))
                 .SelectMany(a => a.GetTypes())
                 .Where(t => t.IsClass && !t.IsAbstract && (typeof(IBankOperation).IsAssignableFrom(t) || typeof(IBankContents).IsAssignableFrom(t)))
                 .ToList();
