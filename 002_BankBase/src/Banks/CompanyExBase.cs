@@ -9,7 +9,6 @@ using BankBase.BaseData;
 using BankBase.BaseData.FlowData;
 using BankBase.BaseOperation;
 using BankBase.Common.Browser;
-using BankBase.Services;
 using BankBase.Services.WebSocketServices;
 using BankBase.Util;
 using BankBase.WebSocket;

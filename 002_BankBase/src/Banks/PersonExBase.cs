@@ -9,7 +9,6 @@ using BankBase.BaseData.FlowData;
 using BankBase.BaseOperation;
 using BankBase.Common.Browser;
 using BankBase.Util;
-using BankBase.Services;
 using BankBase.Services.WebSocketServices;
 using BankBase.WebSocket;
 using Newtonsoft.Json.Linq;
