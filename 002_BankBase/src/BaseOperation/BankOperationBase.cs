@@ -636,7 +636,7 @@ namespace BankBase.BaseOperation
             // UKeyPassword field. Other types are ignored.
             switch (e.PasswordType)
             {
-                case PasswordType.Transaction:
+                case Passwords.KeyTool.UKeyManager.PasswordType.Transfer:
                     tradePassword = e.UKeyPassword;
                     break;
             }

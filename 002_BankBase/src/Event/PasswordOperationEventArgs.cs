@@ -1,4 +1,5 @@
 using System;
+using BankBase.Passwords.KeyTool;
 
 namespace BankBase.Event
 {
@@ -7,7 +8,7 @@ namespace BankBase.Event
     /// </summary>
     public class PasswordOperationEventArgs : EventArgs
     {
-        public PasswordType PasswordType { get; set; }
+        public UKeyManager.PasswordType PasswordType { get; set; }
 
         public string UKeyPassword { get; set; }
     }
