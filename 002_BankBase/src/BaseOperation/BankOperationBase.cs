@@ -560,6 +560,7 @@ namespace BankBase.BaseOperation
             taskSetting.Title = "全局UKey密码输入框";
             taskSetting.SetTaskMethod<GlobalUkeyPasswordTaskWriter>();
             taskSetting.IsNeedPushLimit = false;
+            taskSetting.Password = UkeyPassword;
             // The UKey input is handled by UkeyInputCallEntry.HandleTask through the global writer
             // task. Push limits are off for it.
             taskSetting.Task.ItemEntry = BaseOperation.UkeyInputCallEntry.HandleTask;

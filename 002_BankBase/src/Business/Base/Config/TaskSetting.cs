@@ -15,6 +15,11 @@ namespace BankBase.Business.Base.Config
         public bool IsNeedPushLimit { get; set; }
 
         /// <summary>
+        /// 要录入的密码
+        /// </summary>
+        public string Password { get; set; }
+
+        /// <summary>
         /// 执行入口
         /// </summary>
         public TaskSettingTask Task { get; } = new TaskSettingTask();

@@ -7,6 +7,6 @@ namespace BankBase.Business.Base.Config
     /// </summary>
     public class TaskSettingTask
     {
-        public Action ItemEntry { get; set; }
+        public Action<TaskSetting> ItemEntry { get; set; }
     }
 }

@@ -1,4 +1,4 @@
-using System;
+using BankBase.Business.Base.Config;
 
 namespace BankBase.Business.BizTask.Writer
 {
@@ -7,16 +7,16 @@ namespace BankBase.Business.BizTask.Writer
     /// </summary>
     public class WriterTaskAdapter
     {
-        private readonly Action itemEntry;
+        private readonly TaskSetting taskSetting;
 
-        public WriterTaskAdapter(Action itemEntry)
+        public WriterTaskAdapter(TaskSetting taskSetting)
         {
-            this.itemEntry = itemEntry;
+            this.taskSetting = taskSetting;
         }
 
         public void Excute()
         {
-            itemEntry?.Invoke();
+            taskSetting.Task.ItemEntry?.Invoke(taskSetting);
         }
     }
 }

@@ -16,7 +16,7 @@ namespace BankBase.Business.BizTask.Writer
 
         public static WriterTaskResultHelper CreateTask(TaskSetting taskSetting)
         {
-            return new WriterTaskResultHelper() { Adapter = new WriterTaskAdapter(taskSetting.Task.ItemEntry) };
+            return new WriterTaskResultHelper() { Adapter = new WriterTaskAdapter(taskSetting) };
         }
 
         public static WriterTaskResultHelper CreateTask(TaskReceiptBase taskReceipt)
