@@ -107,6 +107,7 @@ namespace BankBase.BaseOperation
         {
             // 当监听到交易URL页面跳转，将httpdocument事件清除防止网页跳转
             NetListenerControlHelper.CloseNetListener();
+            Session.Instance.WebDocument = webDocument;
             webDocument.Url = url;
             webDocument.OpenUrl();
             CheckPage();

@@ -25,7 +25,7 @@ namespace BankBase.Common.Browser
         /// <summary>
         /// 当前文档
         /// </summary>
-        public HtmlDocument Document => webBrowser.Document;
+        public HtmlDocument Document => OnBrowserThread(() => webBrowser.Document);
 
         /// <summary>
         /// 页面当前处理的转账任务
@@ -35,28 +35,39 @@ namespace BankBase.Common.Browser
         /// <summary>
         /// 打开 Url
         /// </summary>
-        public void OpenUrl()
+        public virtual void OpenUrl()
         {
-            webBrowser.Navigate(Url);
+            OnBrowserThread(() => { webBrowser.Navigate(Url); return true; });
         }
 
         /// <summary>
         /// 文档已加载完成，且（any 时其一，否则全部）页面已在文档或其框架中打开
         /// </summary>
-        public bool IsCompleteLoad(List<PageInfo> pages, bool any)
+        public virtual bool IsCompleteLoad(List<PageInfo> pages, bool any)
         {
-            if (webBrowser.ReadyState != WebBrowserReadyState.Complete || Document == null)
-                return false;
-            Func<PageInfo, bool> loaded = page => page != null && FindDocument(page) != null;
-            return any ? pages.Any(loaded) : pages.All(loaded);
+            return OnBrowserThread(() =>
+            {
+                if (webBrowser.ReadyState != WebBrowserReadyState.Complete || webBrowser.Document == null)
+                    return false;
+                Func<PageInfo, bool> loaded = page => page != null && FindDocument(page) != null;
+                return any ? pages.Any(loaded) : pages.All(loaded);
+            });
         }
 
         /// <summary>
         /// 页面的 HTML，页面未打开时为空串
         /// </summary>
-        public string GetHtml(PageInfo page)
+        public virtual string GetHtml(PageInfo page)
         {
-            return FindDocument(page)?.Body?.OuterHtml ?? string.Empty;
+            return OnBrowserThread(() => FindDocument(page)?.Body?.OuterHtml ?? string.Empty);
+        }
+
+        /// <summary>
+        /// 在浏览器所在的界面线程上执行（操作在自己的线程上运行）
+        /// </summary>
+        private T OnBrowserThread<T>(Func<T> func)
+        {
+            return webBrowser.InvokeRequired ? (T)webBrowser.Invoke(func) : func();
         }
 
         /// <summary>
@@ -64,7 +75,7 @@ namespace BankBase.Common.Browser
         /// </summary>
         private HtmlDocument FindDocument(PageInfo page)
         {
-            HtmlDocument document = Document;
+            HtmlDocument document = webBrowser.Document;
             if (document == null || string.IsNullOrEmpty(page.Url))
                 return null;
             if (document.Url != null && document.Url.ToString().Contains(page.Url))
