@@ -147,14 +147,14 @@ namespace BankBase.BaseOperation
                 // held before removal.
                 approve.CurTask.RemarkData.RemarkList.RemoveAt(0);
                 LogHelper.GetInstance().CommonCategory.Info("当前银行" + approve.CurTask.LoginResult.BankID.ToString() + ",第：" + (approve.CurTask.RemarkData.RemarkList.Count + 1)
-                    + "条备注可直接提交，备注内容：" + (string.IsNullOrEmpty(remark.Remark) ? "无备注直接提交" : remark.Remark), false);
+                    + "条备注可直接提交，备注内容：" + (string.IsNullOrEmpty(remark.remarks) ? "无备注直接提交" : remark.remarks), false);
             }
             else
             {
                 LogHelper.GetInstance().CommonCategory.Info("当前第" +
                                                                  (approve.CurTask.RemarkData.RemarkList.Count + 1) +
-                                                                 "条备注交易id：" + remark.TaskId + "，备注：" +
-                                                                 remark.Remark, false);
+                                                                 "条备注交易id：" + remark.TransId + "，备注：" +
+                                                                 remark.remarks, false);
                 // Reads the body HTML of the current web document, so Session.Instance.WebDocument
                 // must still be set at this point.
                 ApproveTaskManager.Instance.UploadEmployeeOperationResult(TaskId, 0,
@@ -208,9 +208,9 @@ namespace BankBase.BaseOperation
                     // A match needs both the task id and the update time. For example, task 42
                     // with update time T matches only a result whose BankApproveId is 42 and whose
                     // UpdateTime is T.
-                    if (remark.TaskId + "_" + remark.UpdateTime == submitResult.BankApproveId + "_" + submitResult.UpdateTime)
+                    if (remark.TransId + "_" + remark.UpdateTime == submitResult.BankApproveId + "_" + submitResult.UpdateTime)
                     {
-                        LogHelper.GetInstance().CommonCategory.Info("当前需上传交易：" + remark.TaskId + "-" + remark.UpdateTime + "-" + msg + "-" + bankMsg);
+                        LogHelper.GetInstance().CommonCategory.Info("当前需上传交易：" + remark.TransId + "-" + remark.UpdateTime + "-" + msg + "-" + bankMsg);
                         List<ResultEntity> results = new List<ResultEntity>();
                         // The same list instance is attached to the remark before the upload fills
                         // it through ref, so the remark sees the upload results.
@@ -302,7 +302,7 @@ namespace BankBase.BaseOperation
                 // Storing the result and checking for an empty remark list happen together under
                 // the lock, so only one caller sees the empty list and captures the batch for
                 // completion.
-                Act.Common.LockerHelper.Lock("放入结果: " + approve.CurTask.RemarkData.TaskId, "TradeResult", LockerId, () =>
+                Act.Common.LockerHelper.Lock("放入结果: " + approve.CurTask.RemarkData.TransId, "TradeResult", LockerId, () =>
                 {
                     LogHelper.GetInstance().CommonCategory.Info("成功放入结果：" + submitResult.BankApproveId + "-批次ID：" + (long)submitResult.BankApproveIdPkg + "-" + submitResult.UpdateTime );
                     // The key is the approve id, the update time and the integer package id joined
@@ -349,7 +349,7 @@ namespace BankBase.BaseOperation
         /// </summary>
         private void CompleteRemark(List<ResultEntity> result,TransferData tradeData)
         {
-            LogHelper.GetInstance().CommonCategory.Info("交易备注处理开始 taskId=" + tradeData.TaskId + " updateTime=" + tradeData.UpdateTime + " 状态=" + tradeData.TaskState + " 备注=" + tradeData.TaskRemark);
+            LogHelper.GetInstance().CommonCategory.Info("交易备注处理开始 taskId=" + tradeData.TransId + " updateTime=" + tradeData.UpdateTime + " 状态=" + tradeData.TaskState + " 备注=" + tradeData.TaskRemark);
             if (result.Exists(e => e.Error != null))
             {
                 LogHelper.GetInstance().CommonCategory.Info("上传回单中存在上传报错信息，结果为：" + NewtonJson.Serialize(result));
@@ -382,7 +382,7 @@ namespace BankBase.BaseOperation
 
         protected string BankId
         {
-            get => null;
+            get => loginResult?.BankID;
         }
         
         /// <summary>
@@ -452,7 +452,7 @@ namespace BankBase.BaseOperation
         /// </summary>
         private void OnLoadTradeResult(BaseResponse result)
         {
-            if (result.Success)
+            if (result.IsSuccess())
             {
                 LogHelper.GetInstance().CommonCategory.Info("获取待办交易上限成功，记录在上传客户状态区，结果为：" + NewtonJson.Serialize(result) + "-全局ID" + this.GetHashCode(), false);
             }

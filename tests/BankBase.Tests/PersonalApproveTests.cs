@@ -1,0 +1,148 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Backend;
+using BankBase.BaseOperation;
+using BankBase.Business;
+using BankBase.Business.BaseService;
+using BankBase.Common.Browser;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace BankBase.Tests
+{
+    /// <summary>
+    /// The personal approval loop against the back-end stand-in: pending transfers, uploads, the next fetch.
+    /// </summary>
+    [Collection("WebServiceUtil.Network")]
+    public class PersonalApproveTests : IDisposable
+    {
+        private readonly InProcessBackend backend = new InProcessBackend();
+        private readonly ClerkApprove approve = new ClerkApprove();
+        private readonly TaskData task = new TaskData
+        {
+            TaskId = "task1",
+            LoginResult = new LoginResult { BankID = "5" },
+            WebView2Document = new WebView2Document(new WebView2Browser(null))
+        };
+
+        /// <summary>
+        /// A bank's personal approval plug-in: works on each batch it is given.
+        /// </summary>
+        private class ClerkApprove : PersonalApproveBase
+        {
+            public int Batches;
+
+            public ClerkApprove()
+            {
+                SleepTime = 0;
+            }
+
+            public override void Start()
+            {
+                GetNext((result, message) => Batches++);
+            }
+        }
+
+        public PersonalApproveTests()
+        {
+            WebServiceUtil.Network = backend;
+            approve.SetTask(task);
+        }
+
+        public void Dispose()
+        {
+            ApproveTaskManager.Instance.Dispose();
+            WebServiceUtil.Network = null;
+        }
+
+        private void EnqueuePendingTransfer()
+        {
+            backend.Enqueue(RequestType.GetOperatorPersonalAuthFlowDetail, new
+            {
+                data = new { trans_id = "P7", remarkList = new[] { new { trans_id = "T1", updateTime = "2026-12-13 10:00:00" } } }
+            });
+        }
+
+        private static string BankResult()
+        {
+            return JsonConvert.SerializeObject(new BankSubmitResult { BankApproveId = "T1", UpdateTime = "2026-12-13 10:00:00", BankApproveIdPkg = 7 });
+        }
+
+        private List<(RequestType? Type, JObject Data)> Requests()
+        {
+            return backend.Uploads.Select(u => (u.Type, JObject.Parse(u.Data))).ToList();
+        }
+
+        [Fact]
+        public void PendingTransferIsUploadedAndTheNextFetchEndsTheSession()
+        {
+            EnqueuePendingTransfer();
+
+            approve.Start();
+            approve.UploadTransfer(BankResult(), "转账成功", null);
+
+            var requests = Requests();
+            Assert.Equal(new RequestType?[]
+            {
+                RequestType.GetOperatorPersonalAuthFlowDetail, RequestType.UploadAuthFlowResult,
+                RequestType.UploadAuthFlowResult,
+                RequestType.GetOperatorPersonalAuthFlowDetail, RequestType.UploadAuthFlowResult
+            }, requests.Select(r => r.Type));
+            Assert.Equal(1, approve.Batches);
+            Assert.Equal("5", (string)requests[0].Data["bank"]);
+            Assert.Equal("获取新的待办任务成功", (string)requests[1].Data["reason"]);
+            Assert.Equal("T1", (string)requests[2].Data["trace_sequence"]);
+            Assert.Equal("T1", JObject.Parse((string)requests[2].Data["bank_handle_result"])["BankApproveId"]);
+            Assert.Equal("时段结束，员工下班", (string)requests[4].Data["reason"]);
+            Assert.Null(BankApproverManager.Instance.Get("5"));
+        }
+
+        [Fact]
+        public void EmptyBatchEndsTheSessionWithoutCallingBack()
+        {
+            approve.Start();
+
+            var requests = Requests();
+            Assert.Equal(0, approve.Batches);
+            Assert.Equal(2, requests.Count);
+            Assert.Equal("时段结束，员工下班", (string)requests[1].Data["reason"]);
+            Assert.Null(BankApproverManager.Instance.Get("5"));
+        }
+
+        [Theory]
+        [InlineData("转账成功", "转账成功")]
+        [InlineData("请继续查证", "交易状态请继续查证")]
+        [InlineData("转账失败", "交易失败")]
+        [InlineData("账户余额不足", "此客户尚未通过柜面方式")]
+        public void EachOutcomeUploadsTheTransferWithItsFeedback(string outcome, string feedback)
+        {
+            EnqueuePendingTransfer();
+            approve.Start();
+            var transfer = task.RemarkData.RemarkList.Single();
+
+            approve.UploadTransfer(BankResult(), outcome, null);
+
+            var upload = Requests().Single(r => (string)r.Data["trace_sequence"] == "T1").Data;
+            Assert.StartsWith(feedback, (string)upload["reason"]);
+            Assert.Null(transfer.Result.Single().Error);
+        }
+
+        [Fact]
+        public void LoadCertificateReportsFailureWithoutCallingBackWhenTheCertificateDoesNotLoad()
+        {
+            // no U-key certificate (with its private key) in the current user's store here
+            task.LoginResult.BankConfig.BankRule.NeedLoadCertificate = true;
+            var calledBack = false;
+
+            approve.LoadCertificate((result, message) => calledBack = true);
+
+            Assert.False(calledBack);
+            var report = Requests().Single().Data;
+            Assert.Equal("task1", (string)report["trace_sequence"]);
+            Assert.Equal("证书加载失败", (string)report["reason"]);
+            Assert.True((bool)report["isFinish"]);
+        }
+    }
+}
