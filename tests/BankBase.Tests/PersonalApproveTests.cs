@@ -28,7 +28,7 @@ namespace BankBase.Tests
         };
 
         /// <summary>
-        /// A bank's personal approval plug-in: works on each batch it is given.
+        /// A bank's personal approval plug-in: loads the certificate, then works on each batch it is given.
         /// </summary>
         private class ClerkApprove : PersonalApproveBase
         {
@@ -41,7 +41,7 @@ namespace BankBase.Tests
 
             public override void Start()
             {
-                GetNext((result, message) => Batches++);
+                LoadCertificate((result, message) => GetNext((result2, message2) => Batches++));
             }
         }
 
@@ -130,15 +130,14 @@ namespace BankBase.Tests
         }
 
         [Fact]
-        public void LoadCertificateReportsFailureWithoutCallingBackWhenTheCertificateDoesNotLoad()
+        public void LoadCertificateReportsFailureAndFetchesNothingWhenTheCertificateDoesNotLoad()
         {
             // no U-key certificate (with its private key) in the current user's store here
             task.LoginResult.BankConfig.BankRule.NeedLoadCertificate = true;
-            var calledBack = false;
 
-            approve.LoadCertificate((result, message) => calledBack = true);
+            approve.Start();
 
-            Assert.False(calledBack);
+            Assert.Equal(0, approve.Batches);
             var report = Requests().Single().Data;
             Assert.Equal("task1", (string)report["trace_sequence"]);
             Assert.Equal("证书加载失败", (string)report["reason"]);

@@ -10,45 +10,44 @@ namespace BankBase.BaseOperation
 {
     public abstract partial class PersonalApproveBase
     {
-        #region 任务
         /// <summary>
-        /// 当前任务，即本银行审批员的当前任务
+        /// The current task; the same object as the bank approver's CurTask.
         /// </summary>
         protected TaskData context;
 
         /// <summary>
-        /// 员工登录结果，即当前任务的登录结果
+        /// The clerk's login result, read from the current task.
         /// </summary>
         protected LoginResult loginResult => context?.LoginResult;
 
         /// <summary>
-        /// 当前任务ID
+        /// The current task's id.
         /// </summary>
         protected string TaskId => context?.TaskId;
 
         /// <summary>
-        /// 各步之后等待的毫秒数
+        /// Milliseconds to wait, pumping UI messages, after a step.
         /// </summary>
         protected int SleepTime { get; set; } = 1000;
 
         /// <summary>
-        /// 放入结果时所持的锁：同一银行的结果依次放入
+        /// Lock id for storing results: results of one bank are stored one at a time.
         /// </summary>
         protected object LockerId => BankId;
 
         /// <summary>
-        /// 宿主交来员工任务：登记为其银行审批员的当前任务
+        /// Takes the clerk task from the host and registers it as the current task of its bank's
+        /// approver.
         /// </summary>
         public void SetTask(TaskData task)
         {
             context = task;
             BankApproverManager.Instance.Add(task);
         }
-        #endregion
 
-        #region 配置
         /// <summary>
-        /// 重读配置文件中的银行并发数量（appSettings 的 BankClerkPackConfig:ConcurrentCount），未配置时保持原值
+        /// Re-reads the bank concurrency limit from appSettings
+        /// ("BankClerkPackConfig:ConcurrentCount"); an absent key keeps the current value.
         /// </summary>
         protected void RefreshConfig()
         {
@@ -58,33 +57,33 @@ namespace BankBase.BaseOperation
                 ConfigSetting.Instance.BankClerkPackConfig.ConcurrentCount = count;
             }
         }
-        #endregion
 
-        #region 取待办
         /// <summary>
-        /// 按操作提交取待办：取该银行的下一个批次，放入审批员的当前任务
+        /// Operation-submit path: loads the bank's next batch into the approver's current task.
         /// </summary>
         protected virtual bool NonRuleTrade(bool reminderOverConcurrentCount, BankApprover approve, string bankId)
         {
             var response = LoadTradeTask.Load(approve.CurTask, bankId);
+            if (LoadTradeTask.GetCount() == 0)
+                BankApproverManager.Instance.QueryEnding(bankId, reminderOverConcurrentCount, approve.Tasks.Count, "没有待办交易");
             OnLoadTradeResult(response);
             return response.IsSuccess();
         }
 
         /// <summary>
-        /// 按规则取待办：取任务所属银行的下一个批次，放入该任务
+        /// Rule path: loads the next batch of the task's bank into the task.
         /// </summary>
         protected virtual bool RuleTrade(bool reminderOverConcurrentCount, BankApprover approve, TaskData task)
         {
             var response = LoadTradeTask.Load(task, task.LoginResult.BankID);
+            if (LoadTradeTask.GetCount() == 0)
+                BankApproverManager.Instance.QueryEnding(task.LoginResult.BankID, reminderOverConcurrentCount, approve.Tasks.Count, "没有待办交易");
             OnLoadTradeResult(response);
             return response.IsSuccess();
         }
-        #endregion
 
-        #region 上传
         /// <summary>
-        /// 上传转账成功的一笔：回单截图随结果上传
+        /// Uploads a successful transfer, with the printed receipt screenshot when there is one.
         /// </summary>
         protected virtual void UploadTransfer(BankSubmitResult submitResult, List<ResultEntity> results, TransferData remark)
         {
@@ -105,13 +104,12 @@ namespace BankBase.BaseOperation
         }
 
         /// <summary>
-        /// 批次中的交易都已处理：向后台报告任务完成此批次
+        /// Every transfer of the batch is handled: reports the batch done for the task.
         /// </summary>
         protected virtual void TaskCompleted(TaskData task, TransferData transferData)
         {
             LogHelper.GetInstance().CommonCategory.Info("任务" + task.TaskId + "批次" + transferData.TransId + "处理完成", false);
             ApproveTaskManager.Instance.UploadEmployeeOperationResult(task.TaskId, 0, "批次处理完成：" + transferData.TransId);
         }
-        #endregion
     }
 }

@@ -349,7 +349,7 @@ namespace BankBase.BaseOperation
         /// </summary>
         private void CompleteRemark(List<ResultEntity> result,TransferData tradeData)
         {
-            LogHelper.GetInstance().CommonCategory.Info("交易备注处理开始 taskId=" + tradeData.TransId + " updateTime=" + tradeData.UpdateTime + " 状态=" + tradeData.TaskState + " 备注=" + tradeData.TaskRemark);
+            LogHelper.GetInstance().CommonCategory.Info("交易备注处理开始 taskId=" + tradeData.TransId + " updateTime=" + tradeData.UpdateTime + " 状态=" + tradeData.trace_status + " 备注=" + tradeData.remarks);
             if (result.Exists(e => e.Error != null))
             {
                 LogHelper.GetInstance().CommonCategory.Info("上传回单中存在上传报错信息，结果为：" + NewtonJson.Serialize(result));

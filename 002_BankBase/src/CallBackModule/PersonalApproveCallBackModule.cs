@@ -14,7 +14,8 @@ namespace BankBase.CallBackModule
     public static class PersonalApproveCallBackModule
     {
         /// <summary>
-        /// 逐笔上传银行提交结果与客户反馈，截图（同序号，空则不传）作为附件上传；每笔的结果加入 results，出错时 Error 为原因
+        /// 逐笔上传银行提交结果与客户反馈，截图（同序号，空则不传）作为附件上传；
+        /// 每笔的结果加入 results，出错时 Error 为原因
         /// </summary>
         public static void MultiUploadTransferResult(LoginResult loginResult, List<BankSubmitResult> submitResults,
             string customerFeedBack, List<byte[]> images, ref List<ResultEntity> results)

@@ -521,59 +521,43 @@ namespace BankBase.BaseData.ApproveData
         private string collectionBankName;
         private CustomFieldModel customFieldModel;
 
-        #region 个人审批批次
-
         /// <summary>
-        /// 更新时间：与 TransId 一起认定银行交来的结果属于哪笔交易
+        /// Update time; together with TransId it tells which transfer a bank result belongs to.
         /// </summary>
         [JsonProperty("updateTime")]
         public string UpdateTime { get; set; }
 
         /// <summary>
-        /// 批次状态
-        /// </summary>
-        [JsonProperty("taskState")]
-        public string TaskState { get; set; }
-
-        /// <summary>
-        /// 批次备注
-        /// </summary>
-        [JsonProperty("taskRemark")]
-        public string TaskRemark { get; set; }
-
-        /// <summary>
-        /// 批次中待备注、提交的交易
+        /// The transfers of a pending batch still to be remarked and submitted.
         /// </summary>
         [JsonProperty("remarkList")]
         public List<TransferData> RemarkList { get; set; } = new List<TransferData>();
 
         /// <summary>
-        /// 提交页面截图
+        /// Screenshot of the submit page; set by the bank plug-in, never on the wire.
         /// </summary>
         [JsonIgnore]
         public TradeImage SubmitImage { get; set; }
 
         /// <summary>
-        /// 回单打印截图
+        /// Screenshot of the printed receipt; set by the bank plug-in, never on the wire.
         /// </summary>
         [JsonIgnore]
         public TradeImage PrintWordImage { get; set; }
 
         /// <summary>
-        /// 本笔的上传结果
+        /// Upload results of this transfer.
         /// </summary>
         [JsonIgnore]
         public List<ResultEntity> Result { get; set; }
 
         /// <summary>
-        /// 须在网银中填写备注：后台以 reqRemarks 为 "1" 标明
+        /// True when a remark must be entered in the web bank; the server marks this with reqRemarks "1".
         /// </summary>
         public bool IsNeedRemark()
         {
             return ReqRemarks == "1";
         }
-
-        #endregion
 
         /// <summary>
         /// Callers must be prepared for null, because this returns null.
