@@ -522,6 +522,44 @@ namespace BankBase.BaseData.ApproveData
         private CustomFieldModel customFieldModel;
 
         /// <summary>
+        /// Update time; together with TransId it tells which transfer a bank result belongs to.
+        /// </summary>
+        [JsonProperty("updateTime")]
+        public string UpdateTime { get; set; }
+
+        /// <summary>
+        /// The transfers of a pending batch still to be remarked and submitted.
+        /// </summary>
+        [JsonProperty("remarkList")]
+        public List<TransferData> RemarkList { get; set; } = new List<TransferData>();
+
+        /// <summary>
+        /// Screenshot of the submit page; set by the bank plug-in, never on the wire.
+        /// </summary>
+        [JsonIgnore]
+        public TradeImage SubmitImage { get; set; }
+
+        /// <summary>
+        /// Screenshot of the printed receipt; set by the bank plug-in, never on the wire.
+        /// </summary>
+        [JsonIgnore]
+        public TradeImage PrintWordImage { get; set; }
+
+        /// <summary>
+        /// Upload results of this transfer.
+        /// </summary>
+        [JsonIgnore]
+        public List<ResultEntity> Result { get; set; }
+
+        /// <summary>
+        /// True when a remark must be entered in the web bank; the server marks this with reqRemarks "1".
+        /// </summary>
+        public bool IsNeedRemark()
+        {
+            return ReqRemarks == "1";
+        }
+
+        /// <summary>
         /// Callers must be prepared for null, because this returns null.
         /// </summary>
         public CustomFieldModel GetCustomFieldModel()
