@@ -9,6 +9,8 @@ using BankBase.BaseOperation;
 using BankBase.BizControl;
 using BankBase.BizHelper;
 using BankBase.Business.BaseService;
+using BankBase.CommonOperation;
+using BankBase.Receipt;
 using BankBase.Tools.Log;
 
 namespace Host
@@ -51,12 +53,20 @@ namespace Host
             SpinWait.SpinUntil(() => operations.All(o => o.Status != OperationState.Working), TimeSpan.FromSeconds(5));
             foreach (IBankReceiptOperation operation in operations)
                 Console.WriteLine($"end state: {Describe(operation)} {operation.Status}");
+
+            // the plug-in has run: the host ends each receipt batch with its result message
+            InformationHelper.OnBankReconciliationProgress += p => Console.WriteLine($"progress: {p.Bank} {p.Step} {p.Info}");
+            foreach (BankReceiptBase operation in operations)
+            {
+                operation.EndBatchApprove("对账完成");
+                Console.WriteLine($"receipt task of {Describe(operation)}: {operation.ReceiptTask.Result} {operation.ReceiptTask.TaskItem.Message}");
+            }
             foreach (InProcessBackend.Upload upload in backend.Uploads)
                 Console.WriteLine("back-end got " + (upload.Type?.ToString() ?? upload.Address) + ": " + upload.Data);
         }
 
         /// <summary>
-        /// The bank's plug-in operation through BankBizHelper, with the receipt date range.
+        /// The bank's plug-in operation through BankBizHelper, with the bank's receipt rule and the receipt date range.
         /// </summary>
         private static IBankReceiptOperation CreateReceiptOperation(BankType bankType)
         {
@@ -64,6 +74,7 @@ namespace Host
             IBankReceiptOperation operation = BankBizHelper.Instance.GetOperationInstance<IBankReceiptOperation>(bankType);
             operation.BeginTime = DateTime.Today.AddDays(-7);
             operation.EndTime = DateTime.Today;
+            operation.Rule = BankReceiptRuleFactory.CreateReceiptRule(bankType, BankPlatformType.Enterprise);
             return operation;
         }
 

@@ -64,10 +64,19 @@ namespace BankBase.BaseOperation
 
         #region 作业-对账
         /// <summary>
-        /// Set by the subclass. EndBatchApprove and acceptTaskEvent use it directly, so it must not
-        /// be null when they run.
+        /// The operation's task (taskOperation) as the receipt task: a subclass may set its bank's
+        /// task, else the plain receipt task is made when first used.
         /// </summary>
-        protected TaskReceiptBase taskReceipt;
+        protected TaskReceiptBase taskReceipt
+        {
+            get => (TaskReceiptBase)(taskOperation ??= new TaskReceiptBase());
+            set => taskOperation = value;
+        }
+
+        /// <summary>
+        /// 回单作业：宿主由此读取作业的结束状态
+        /// </summary>
+        public TaskReceiptBase ReceiptTask => taskReceipt;
         #endregion
 
         #endregion
@@ -152,6 +161,7 @@ namespace BankBase.BaseOperation
                 BankMessage = bankMsg,
             };
             taskReceipt.TaskReceptEntity = taskReceiptEntity;
+            taskReceipt.SetQueryDateInfo(GetReceiptDateInfo());
             // Removing the handler before adding it keeps exactly one subscription, even when
             // EndBatchApprove runs several times on this object.
             taskReceipt.EventHandler -= acceptTaskEvent;
@@ -160,7 +170,10 @@ namespace BankBase.BaseOperation
             // this call's message.
             WriterTaskResultHelper task = WriterTaskResultHelper.CreateTask(taskReceipt);
             task.Excute();
-            
+            // The result is kept under the task type (the TAB of the look-up) & placeholder for WaitBackResult.
+            ObjectMgr.set(type + "&" + BankConstConfig.BANK_RECEIPT_PLACHOLDER, message);
+            Sort = BankConstConfig.BANK_RECEIPT_RESULT_SAVE;
+
             Log.Info($"对账结果：{message},主流程结束！");
             //进度条初始化
             SetBankReconciliationProgress(0, "开始对账");

@@ -1,4 +1,8 @@
 using System;
+using BankBase.Business;
+using BankBase.Business.BaseService;
+using BankBase.Business.RequestDataItems.Web.Setting;
+using BankBase.Business.ResponseDataItems.Apply;
 using BankBase.Common.Log;
 
 namespace BankBase.CommonOperation
@@ -25,12 +29,27 @@ namespace BankBase.CommonOperation
         }
 
         /// <summary>
-        /// isUploadLog 时进度也写入日志
+        /// isUploadLog 时进度也写入日志，并经由后台网关上传
         /// </summary>
         public static void BankReconciliationProgress(BankReconciliationProgressItms itms, bool isUploadLog)
         {
             if (isUploadLog)
+            {
                 Log.Info($"{itms.Bank} {itms.Step} {itms.Info}");
+                try
+                {
+                    WebServiceUtil.Send<ApplyResult>(RequestType.UploadMistakeLog, new UploadLogRequest()
+                    {
+                        DateTime = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"),
+                        BankType = itms.Bank,
+                        SetpInfo = $"{itms.Step} {itms.Info}",
+                    });
+                }
+                catch (Exception ex)
+                {
+                    global::BankBase.Tools.Log.LogHelper.LogError("进度上传失败", ex);
+                }
+            }
             OnBankReconciliationProgress?.Invoke(itms);
         }
     }

@@ -17,5 +17,13 @@ namespace BankBase.Management
             objects.TryGetValue(key, out object value);
             return value;
         }
+
+        /// <summary>
+        /// 以键名保存对象，已有时替换
+        /// </summary>
+        public static void set(string key, object value)
+        {
+            objects[key] = value;
+        }
     }
 }

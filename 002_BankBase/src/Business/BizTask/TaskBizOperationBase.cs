@@ -2,7 +2,7 @@ using System;
 using System.Threading.Tasks;
 using BankBase.Business.BaseService;
 using BankBase.Business.RequestDataItems.Operator;
-using BankBase.Business.ResponseDataItems;
+using BankBase.Business.ResponseDataItems.Apply;
 using BankBase.Services;
 
 namespace BankBase.Business.BizTask
@@ -16,6 +16,16 @@ namespace BankBase.Business.BizTask
         /// 当前任务项
         /// </summary>
         public TaskItem TaskItem { get; set; } = new TaskItem();
+
+        /// <summary>
+        /// 作业的结束状态：未结束时为 null
+        /// </summary>
+        public TaskResult? Result { get; protected set; }
+
+        /// <summary>
+        /// 上报结果的业务类型
+        /// </summary>
+        protected virtual RequestType UploadType => RequestType.UploadAuthFlowResult;
 
         /// <summary>
         /// 执行作业
@@ -40,14 +50,14 @@ namespace BankBase.Business.BizTask
         }
 
         /// <summary>
-        /// 经由后台网关上报结果，应答交给 result
+        /// 经由后台网关上报结果，应答交给 result：返回码为 0 时后台已接受
         /// </summary>
         public void UploadTask(object param, ResultFunc result)
         {
             try
             {
-                BaseResponse response = WebServiceUtil.Send<BaseResponse>(RequestType.UploadAuthFlowResult, param);
-                result?.Invoke(response != null && response.IsSuccess(), response?.ErrText);
+                ApplyResult response = WebServiceUtil.Send<ApplyResult>(UploadType, param);
+                result?.Invoke(response?.RepsCode == "0", response?.ErrText);
             }
             catch (Exception ex)
             {
@@ -69,6 +79,7 @@ namespace BankBase.Business.BizTask
         public void SendFailedAndNoPushTask(string message)
         {
             TaskItem.Message = message;
+            Result = TaskResult.Fail;
             global::BankBase.Tools.Log.LogHelper.LogError("任务失败：" + message);
         }
     }

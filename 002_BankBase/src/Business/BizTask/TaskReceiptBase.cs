@@ -37,15 +37,21 @@ namespace BankBase.Business.BizTask
         public void SendFinishedTask(string message, string bankMessage)
         {
             TaskItem.Message = message;
+            Result = TaskResult.Success;
             global::BankBase.Tools.Log.LogHelper.Log("任务完成：" + message + " " + bankMessage);
         }
+
+        /// <summary>
+        /// 回单结果按回单的业务类型上报
+        /// </summary>
+        protected override RequestType UploadType => RequestType.UploadReceipt;
 
         public override async Task<bool> Run()
         {
 
             bool result = await base.Run();
-            // Throws if SetQueryDateInfo was never called, because dateInfo stays null.
-            foreach (Receipt.ReceiptDateInfo date in dateInfo)
+            // A null list (a rule that gives no periods, or none set) is nothing to query.
+            foreach (Receipt.ReceiptDateInfo date in dateInfo ?? new List<Receipt.ReceiptDateInfo>())
             {
                 DateTime end = date.EndDate;
                 if (date.EndDate == default(DateTime))
