@@ -1,4 +1,5 @@
 using BankBase.BaseData.ApproveData;
+using BankBase.Business.ResponseDataItems.Apply;
 using Newtonsoft.Json;
 
 namespace BankBase.Business.ResponseDataItems
@@ -6,18 +7,8 @@ namespace BankBase.Business.ResponseDataItems
     /// <summary>
     /// 待审批交易：后台给员工的一个待办批次
     /// </summary>
-    public class VTransferInfo : BaseResponse
+    public class VTransferInfo : ApplyResult
     {
-        private string repsCode;
-
-        [JsonProperty("ret")]
-        public override string RepsCode { get => repsCode; set => repsCode = value; }
-
-        private string errText;
-
-        [JsonProperty("errtext")]
-        public override string ErrText { get => errText; set => errText = value; }
-
         /// <summary>
         /// 待办批次，其 RemarkList 为批次中的交易；无待办时为 null
         /// </summary>
