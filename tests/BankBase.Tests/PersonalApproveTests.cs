@@ -130,6 +130,20 @@ namespace BankBase.Tests
         }
 
         [Fact]
+        public void RefusedUploadIsKeptAsTheTransfersError()
+        {
+            EnqueuePendingTransfer();
+            backend.Enqueue(RequestType.UploadAuthFlowResult, new { ret = "0" });
+            backend.Enqueue(RequestType.UploadAuthFlowResult, new { ret = "9", errtext = "交易已处理" });
+            approve.Start();
+            var transfer = task.RemarkData.RemarkList.Single();
+
+            approve.UploadTransfer(BankResult(), "转账成功", null);
+
+            Assert.Equal("交易已处理", transfer.Result.Single().Error);
+        }
+
+        [Fact]
         public void LoadCertificateReportsFailureAndFetchesNothingWhenTheCertificateDoesNotLoad()
         {
             // no U-key certificate (with its private key) in the current user's store here

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using BankBase.Business.BaseService;
 using BankBase.Business.RequestDataItems.Operator;
-using BankBase.Business.ResponseDataItems;
+using BankBase.Business.ResponseDataItems.Apply;
 
 namespace BankBase.Business
 {
@@ -65,7 +65,7 @@ namespace BankBase.Business
         {
             try
             {
-                var response = WebServiceUtil.Send<BaseResponse>(RequestType.UploadAuthFlowResult, new UploadResultOperatorRequest
+                var response = WebServiceUtil.Send<ApplyResult>(RequestType.UploadAuthFlowResult, new UploadResultOperatorRequest
                 {
                     datetime = DateTimeOffset.Now.ToUnixTimeMilliseconds(),
                     TraceSequence = taskId,
@@ -73,7 +73,7 @@ namespace BankBase.Business
                     Reason = message,
                     IsFinish = isFinish
                 });
-                if (!response.IsSuccess())
+                if (response.RepsCode != "0")
                     LogHelper.GetInstance().CommonCategory.Error("上报员工操作结果失败：" + response.ErrText, false);
             }
             catch (Exception e)

@@ -4,7 +4,8 @@ using BankBase.Business;
 using BankBase.Business.BaseService;
 using BankBase.Business.RequestDataItems.Operator;
 using BankBase.Business.RequestDataItems.Web;
-using BankBase.Business.ResponseDataItems;
+using BankBase.Business.ResponseDataItems.Apply;
+using BankBase.Business.ResponseDataItems.Web;
 
 namespace BankBase.CallBackModule
 {
@@ -27,7 +28,7 @@ namespace BankBase.CallBackModule
                 var entity = new ResultEntity();
                 try
                 {
-                    var response = WebServiceUtil.Send<BaseResponse>(RequestType.UploadAuthFlowResult, new UploadResultOperatorRequest
+                    var response = WebServiceUtil.Send<ApplyResult>(RequestType.UploadAuthFlowResult, new UploadResultOperatorRequest
                     {
                         datetime = DateTimeOffset.Now.ToUnixTimeMilliseconds(),
                         TraceSequence = submitResult.BankApproveId,
@@ -35,13 +36,13 @@ namespace BankBase.CallBackModule
                         Bank = bank,
                         Reason = customerFeedBack
                     });
-                    if (!response.IsSuccess())
+                    if (response.RepsCode != "0")
                         entity.Error = response.ErrText;
 
                     var image = i < images.Count ? images[i] : null;
                     if (entity.Error == null && image != null && image.Length > 0)
                     {
-                        var imageResponse = WebServiceUtil.Send<BaseResponse>(RequestType.UploadAttachment, new UploadAttachmentRequest
+                        var imageResponse = WebServiceUtil.Send<WebBaseResponse>(RequestType.UploadAttachment, new UploadAttachmentRequest
                         {
                             ByteCodeFiles = Convert.ToBase64String(image),
                             FileName = "转账截图.png",
@@ -50,7 +51,7 @@ namespace BankBase.CallBackModule
                             FileType = ".png",
                             Type = "13"
                         });
-                        if (!imageResponse.IsSuccess())
+                        if (imageResponse.RepsCode != "0")
                             entity.Error = imageResponse.ErrText;
                     }
                 }
