@@ -15,12 +15,7 @@ namespace BankBase.Business
         public static BankUkeyManager Instance { get; } = new BankUkeyManager();
 
         /// <summary>
-        /// 加载的银行证书
-        /// </summary>
-        public X509Certificate2 Certificate { get; private set; }
-
-        /// <summary>
-        /// 从当前用户的个人证书库加载银行证书：带私钥且在有效期内的证书，多张时取到期最晚的一张
+        /// 当前用户的个人证书库中有银行证书（带私钥且在有效期内）时为 true
         /// </summary>
         public bool LoadCertificate()
         {
@@ -29,11 +24,8 @@ namespace BankBase.Business
             try
             {
                 var now = DateTime.Now;
-                Certificate = store.Certificates.Cast<X509Certificate2>()
-                    .Where(c => c.HasPrivateKey && c.NotBefore <= now && now <= c.NotAfter)
-                    .OrderByDescending(c => c.NotAfter)
-                    .FirstOrDefault();
-                return Certificate != null;
+                return store.Certificates.Cast<X509Certificate2>()
+                    .Any(c => c.HasPrivateKey && c.NotBefore <= now && now <= c.NotAfter);
             }
             finally
             {
