@@ -74,6 +74,9 @@ namespace BankBase.BaseOperation
             return LoadTrade(reminderOverConcurrentCount, approve, task, task.LoginResult.BankID);
         }
 
+        /// <summary>
+        /// Loads the bank's next batch into the task; an empty load ends the bank's query.
+        /// </summary>
         private bool LoadTrade(bool reminderOverConcurrentCount, BankApprover approve, TaskData task, string bankId)
         {
             var response = LoadTradeTask.Load(task, bankId);
