@@ -63,11 +63,7 @@ namespace BankBase.BaseOperation
         /// </summary>
         protected virtual bool NonRuleTrade(bool reminderOverConcurrentCount, BankApprover approve, string bankId)
         {
-            var response = LoadTradeTask.Load(approve.CurTask, bankId);
-            if (LoadTradeTask.GetCount() == 0)
-                BankApproverManager.Instance.QueryEnding(bankId, reminderOverConcurrentCount, approve.Tasks.Count, "没有待办交易");
-            OnLoadTradeResult(response);
-            return response.IsSuccess();
+            return LoadTrade(reminderOverConcurrentCount, approve, approve.CurTask, bankId);
         }
 
         /// <summary>
@@ -75,9 +71,17 @@ namespace BankBase.BaseOperation
         /// </summary>
         protected virtual bool RuleTrade(bool reminderOverConcurrentCount, BankApprover approve, TaskData task)
         {
-            var response = LoadTradeTask.Load(task, task.LoginResult.BankID);
+            return LoadTrade(reminderOverConcurrentCount, approve, task, task.LoginResult.BankID);
+        }
+
+        /// <summary>
+        /// Loads the bank's next batch into the task; an empty load ends the bank's query.
+        /// </summary>
+        private bool LoadTrade(bool reminderOverConcurrentCount, BankApprover approve, TaskData task, string bankId)
+        {
+            var response = LoadTradeTask.Load(task, bankId);
             if (LoadTradeTask.GetCount() == 0)
-                BankApproverManager.Instance.QueryEnding(task.LoginResult.BankID, reminderOverConcurrentCount, approve.Tasks.Count, "没有待办交易");
+                BankApproverManager.Instance.QueryEnding(bankId, reminderOverConcurrentCount, approve.Tasks.Count, "没有待办交易");
             OnLoadTradeResult(response);
             return response.IsSuccess();
         }
