@@ -23,9 +23,9 @@ namespace BankBase.Business.BizTask
         public TaskResult? Result { get; protected set; }
 
         /// <summary>
-        /// 上报结果的业务类型
+        /// 上报结果的业务类型（由作业类给出）
         /// </summary>
-        protected virtual RequestType UploadType => RequestType.UploadAuthFlowResult;
+        protected abstract RequestType UploadType { get; }
 
         /// <summary>
         /// 执行作业
