@@ -58,7 +58,7 @@ namespace Host
             InformationHelper.OnBankReconciliationProgress += p => Console.WriteLine($"progress: {p.Bank} {p.Step} {p.Info}");
             foreach (BankReceiptBase operation in operations)
             {
-                operation.EndBatchApprove("对账完成");
+                operation.EndBatchApprove("对账完成", "银行无提示");
                 Console.WriteLine($"receipt task of {Describe(operation)}: {operation.ReceiptTask.Result} {operation.ReceiptTask.TaskItem.Message}");
             }
             foreach (InProcessBackend.Upload upload in backend.Uploads)

@@ -38,25 +38,23 @@ namespace BankBase.Tests
         }
 
         [Fact]
-        public void ReceiptBaseAnswersTheWholeRangeAndOverridesKeepTheirs()
+        public void ReceiptRuleAnswersTheWholeRange()
         {
-            var periods = BankReceiptRuleFactory.CreateReceiptRule(BankType.XB, BankPlatformType.Enterprise).GetReceiptDateInfo(Begin, End);
+            var periods = BankReceiptRuleFactory.CreateReceiptRule(BankType.ICBC, BankPlatformType.Enterprise).GetReceiptDateInfo(Begin, End);
 
             var period = Assert.Single(periods);
             Assert.Equal(Begin, period.BeginDate);
             Assert.Equal(End, period.EndDate);
-            Assert.Null(BankReceiptRuleFactory.CreateReceiptRule(BankType.CEB, BankPlatformType.Personal).GetReceiptDateInfo(Begin, End));
         }
 
         [Fact]
-        public void FlowBaseAnswersTheWholeRangeAndOverridesKeepTheirs()
+        public void FlowRuleAnswersTheWholeRange()
         {
-            var periods = BankFlowRuleFactory.CreateFlowRule(BankType.CMB_PERSONAL, BankPlatformType.Personal).GetFlowDateInfo(Begin, End);
+            var periods = BankFlowRuleFactory.CreateFlowRule(BankType.CMB_ENTERPRISE, BankPlatformType.Enterprise).GetFlowDateInfo(Begin, End);
 
             var period = Assert.Single(periods);
             Assert.Equal(Begin, period.BeginDate);
             Assert.Equal(End, period.EndDate);
-            Assert.Null(BankFlowRuleFactory.CreateFlowRule(BankType.CITIC_ENTERPRISE, BankPlatformType.Enterprise).GetFlowDateInfo(Begin, End));
         }
     }
 }

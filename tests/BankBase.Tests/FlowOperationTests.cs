@@ -1,13 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Backend;
 using BankBase.BaseData;
 using BankBase.BaseData.FlowData;
 using BankBase.BaseOperation;
 using BankBase.BizHelper;
+using BankBase.Business;
+using BankBase.Business.BaseService;
 using BankBase.CommonOperation;
 using BankBase.Flow;
 using IntelligentBanking.Configs;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace BankBase.Tests
@@ -49,6 +53,7 @@ namespace BankBase.Tests
         }
     }
 
+    [Collection("WebServiceUtil.Network")]
     public class FlowOperationTests
     {
         [Fact]
@@ -76,6 +81,32 @@ namespace BankBase.Tests
             finally
             {
                 InformationHelper.OnBankStreamProgress -= onProgress;
+            }
+        }
+
+        [Fact]
+        public void StatementLinesReachTheBackEndAndARefusalAnswersFalse()
+        {
+            var backend = new InProcessBackend();
+            WebServiceUtil.Network = backend;
+            try
+            {
+                BankBizHelper.Instance.InitBankType(BankType.ICBC_ENTERPRISE);
+                var operation = (StatementPlugin)BankBizHelper.Instance.GetOperationInstance<IBankFlowOperation>(BankType.ICBC_ENTERPRISE);
+
+                Assert.True(operation.SendBankTraceDetail(new BankTraceDetail { BankId = "6222001", Time = new DateTime(2026, 3, 2, 9, 30, 0), Amount = "1200.00" }));
+                Assert.True(operation.SendBankTraceDetail(new BankTraceDetail { BankId = "6222001", Time = new DateTime(2026, 3, 3), Amount = "350.50" }));
+                backend.Enqueue(RequestType.UpdateTraceSequence, new { ret = "1", errtext = "账户不存在" });
+                Assert.False(operation.SendBankTraceDetail(new BankTraceDetail { BankId = "6222009", Amount = "80.00" }));
+
+                var lines = backend.Uploads.Where(u => u.Type == RequestType.UpdateTraceSequence).Select(u => JObject.Parse(u.Data)).ToList();
+                Assert.Equal(new[] { "1200.00", "350.50", "80.00" }, lines.Select(l => (string)l["traceSequence"].Single()["amount"]));
+                Assert.Equal("6222001", (string)lines[0]["bankId"]);
+                Assert.Equal("2026-03-02", (string)lines[0]["traceSequence"][0]["time"]);
+            }
+            finally
+            {
+                WebServiceUtil.Network = null;
             }
         }
     }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading.Tasks;
 using Backend;
 using BankBase.Banks.Param;
 using BankBase.BaseData;
@@ -11,6 +12,7 @@ using BankBase.BizHelper;
 using BankBase.Business;
 using BankBase.Business.BaseService;
 using BankBase.Business.BizTask;
+using BankBase.Business.BizTask.Writer;
 using BankBase.Management;
 using BankBase.Receipt;
 using IntelligentBanking.Configs;
@@ -76,9 +78,34 @@ namespace BankBase.Tests
         {
             operation.EndBatchApprove("对账完成", "银行无提示");
 
-            InProcessBackend.Upload upload = Assert.Single(backend.Uploads, u => u.Type == RequestType.UploadReceipt);
-            Assert.Equal("对账完成", (string)JObject.Parse(upload.Data)["bank_handle_result"]);
+            JObject upload = JObject.Parse(Assert.Single(backend.Uploads, u => u.Type == RequestType.UploadReceipt).Data);
+            Assert.Equal("对账完成", (string)upload["bank_handle_result"]);
+            Assert.Equal("银行无提示", (string)upload["error_reason"]);
+            Assert.Equal((int)BankType.CCB, (int)upload["bank"]);
             Assert.Equal(TaskResult.Success, operation.ReceiptTask.Result);
+        }
+
+        /// <summary>
+        /// A bank's receipt task whose query fails.
+        /// </summary>
+        private class FailingQueryTask : TaskReceiptBase
+        {
+            protected override Task<bool> DoQueryReceiptAsync(DateTime beginDate, DateTime endDate)
+            {
+                return Task.FromResult(false);
+            }
+        }
+
+        [Fact]
+        public void FailedRunFailsTheTaskWithItsMessage()
+        {
+            var task = new FailingQueryTask { TaskReceptEntity = new TaskReceptEntity { TaskMessage = "对账完成" } };
+            task.SetQueryDateInfo(operation.Rule.GetReceiptDateInfo(operation.BeginTime, operation.EndTime));
+
+            WriterTaskResultHelper.CreateTask(task).Excute();
+
+            Assert.Equal(TaskResult.Fail, task.Result);
+            Assert.Equal("对账完成", task.TaskItem.Message);
         }
 
         [Fact]

@@ -24,6 +24,9 @@ using System.Xml.Serialization;
 using BankBase.Services;
 using BankBase.Receipt;
 using BankBase.Business.ResponseDataItems;
+using BankBase.Business.ResponseDataItems.Apply;
+using BankBase.Business.RequestDataItems.Income;
+using BankBase.Business.BaseService;
 using BankBase.Business.BizTask.Writer;
 using BankBase.Common.Browser;
 using BankBase.Common.ThreadPool;
@@ -236,6 +239,7 @@ namespace BankBase.BaseOperation
         public virtual void UploadTransfer(string bankHandleResult, string msg, ResultFunc result, string bankMsg = "")
         {
             // The callback parameters are built from the bank result before the upload starts.
+            taskOperation.Bank = BankType;
             var param = taskOperation.CallBackParam(bankHandleResult, bankMessage: bankMsg);
             Log.Info($"任务上传按钮-{result?.Method.Name}");
             taskOperation.UploadTask(param, (bool _result, string _responeMessage) =>
@@ -794,6 +798,48 @@ namespace BankBase.BaseOperation
                 }
             }
             
+        }
+        #endregion
+
+        #region 上传交易明细
+        /// <summary>
+        /// 经由后台网关上传一条交易明细（UpdateTraceSequence），返回后台是否接受
+        /// </summary>
+        protected bool UploadBankTraceDetail(BankTraceDetail detail)
+        {
+            try
+            {
+                var response = WebServiceUtil.Send<ApplyResult>(RequestType.UpdateTraceSequence,
+                    new UpdateTraceSequenceRequest
+                    {
+                        BankId = detail.BankId,
+                        Details = new List<TadeDetail>
+                        {
+                            new TadeDetail
+                            {
+                                Amount = detail.Amount,
+                                Date = detail.Time.ToString("yyyy-MM-dd"),
+                                Time = detail.Time.ToString("HH:mm:ss"),
+                                PayBankType = detail.PayBankType,
+                                PayBankCrad = detail.PayBankCrad,
+                                PayName = detail.PayName,
+                                Note = detail.Note,
+                                Balance = detail.Balance,
+                                TransId = detail.TransId,
+                                TransactionNum = detail.TransactionNum,
+                                Payment = detail.Payment,
+                            }
+                        }
+                    });
+                if (!response.IsSuccess())
+                    Log.Info($"交易明细上传被拒绝：{response.ErrText}");
+                return response.IsSuccess();
+            }
+            catch (Exception ex)
+            {
+                Log.Info($"交易明细上传失败：{ex.Message}");
+                return false;
+            }
         }
         #endregion
 

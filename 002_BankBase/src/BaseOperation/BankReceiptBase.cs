@@ -149,7 +149,7 @@ namespace BankBase.BaseOperation
                     // On a failed upload, the task is marked failed without being pushed again.
                     taskOperation.SendFailedAndNoPushTask(_responMessage);
                 }
-            });
+            }, taskReceipt.TaskReceptEntity?.BankMessage);
         }
 
         public override void EndBatchApprove(string message, string bankMsg = "")

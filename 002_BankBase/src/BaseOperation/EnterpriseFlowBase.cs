@@ -34,8 +34,7 @@ namespace BankBase.BaseOperation
         /// <returns></returns>
         public bool SendBankTraceDetail(BankTraceDetail detail)
         {
-            // Reports success without sending, so callers never see an upload failure.
-            return true;
+            return UploadBankTraceDetail(detail);
         }
 
         #endregion

@@ -32,8 +32,7 @@ namespace BankBase.BaseOperation
         /// <returns></returns>
         public bool SendBankTraceDetail(BankTraceDetail detail)
         {
-            // Always true, so no caller can detect a failed upload.
-            return true;
+            return UploadBankTraceDetail(detail);
         }
 
         #endregion

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using BankBase.Business.BaseService;
 using BankBase.Business.RequestDataItems.Operator;
@@ -33,7 +34,7 @@ namespace BankBase.Business
         /// </summary>
         public void UploadEmployeeOperationResult(string taskId, int code, string message)
         {
-            Upload(taskId, code, message, false);
+            Upload(taskId, AllTasks().FirstOrDefault(t => t.TaskId == taskId)?.LoginResult, code, message, false);
         }
 
         /// <summary>
@@ -42,13 +43,9 @@ namespace BankBase.Business
         public void CloseAllTask(string reason)
         {
             LogHelper.GetInstance().CommonCategory.Error("关闭全部任务：" + reason, false);
-            var tasks = BankApproverManager.Instance.GetAll()
-                .SelectMany(a => a.Tasks.Concat(new[] { a.CurTask }))
-                .Where(t => t != null)
-                .Distinct();
-            foreach (var task in tasks)
+            foreach (var task in AllTasks())
             {
-                Upload(task.TaskId, -1, reason, true);
+                Upload(task.TaskId, task.LoginResult, -1, reason, true);
             }
             Dispose();
         }
@@ -61,8 +58,23 @@ namespace BankBase.Business
             BankApproverManager.Instance.Clear();
         }
 
-        private static void Upload(string taskId, int code, string message, bool isFinish)
+        /// <summary>
+        /// 各审批员的全部任务
+        /// </summary>
+        private static IEnumerable<TaskData> AllTasks()
         {
+            return BankApproverManager.Instance.GetAll()
+                .SelectMany(a => a.Tasks.Concat(new[] { a.CurTask }))
+                .Where(t => t != null)
+                .Distinct();
+        }
+
+        /// <summary>
+        /// 上报任务的结果，bank 为任务所属银行（登录结果的银行ID）
+        /// </summary>
+        private static void Upload(string taskId, LoginResult loginResult, int code, string message, bool isFinish)
+        {
+            int.TryParse(loginResult?.BankID, out int bank);
             try
             {
                 var response = WebServiceUtil.Send<ApplyResult>(RequestType.UploadAuthFlowResult, new UploadResultOperatorRequest
@@ -70,10 +82,11 @@ namespace BankBase.Business
                     datetime = DateTimeOffset.Now.ToUnixTimeMilliseconds(),
                     TraceSequence = taskId,
                     BankHandleResult = code.ToString(),
+                    Bank = bank,
                     Reason = message,
                     IsFinish = isFinish
                 });
-                if (response.RepsCode != "0")
+                if (!response.IsSuccess())
                     LogHelper.GetInstance().CommonCategory.Error("上报员工操作结果失败：" + response.ErrText, false);
             }
             catch (Exception e)

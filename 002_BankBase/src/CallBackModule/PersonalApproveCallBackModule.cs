@@ -4,6 +4,7 @@ using BankBase.Business;
 using BankBase.Business.BaseService;
 using BankBase.Business.RequestDataItems.Operator;
 using BankBase.Business.RequestDataItems.Web;
+using BankBase.Business.ResponseDataItems;
 using BankBase.Business.ResponseDataItems.Apply;
 using BankBase.Business.ResponseDataItems.Web;
 
@@ -36,8 +37,8 @@ namespace BankBase.CallBackModule
                         Bank = bank,
                         Reason = customerFeedBack
                     });
-                    if (response.RepsCode != "0")
-                        entity.Error = response.ErrText;
+                    if (!response.IsSuccess())
+                        entity.Error = Refusal(response);
 
                     var image = i < images.Count ? images[i] : null;
                     if (entity.Error == null && image != null && image.Length > 0)
@@ -51,8 +52,8 @@ namespace BankBase.CallBackModule
                             FileType = ".png",
                             Type = "13"
                         });
-                        if (imageResponse.RepsCode != "0")
-                            entity.Error = imageResponse.ErrText;
+                        if (!imageResponse.IsSuccess())
+                            entity.Error = Refusal(imageResponse);
                     }
                 }
                 catch (Exception e)
@@ -61,6 +62,14 @@ namespace BankBase.CallBackModule
                 }
                 results.Add(entity);
             }
+        }
+
+        /// <summary>
+        /// 后台拒绝的原因：无错误文本时为返回码，使拒绝总有 Error
+        /// </summary>
+        private static string Refusal(BaseResponse response)
+        {
+            return string.IsNullOrEmpty(response.ErrText) ? "后台拒绝，返回码：" + response.RepsCode : response.ErrText;
         }
     }
 }

@@ -31,13 +31,5 @@ namespace BankBase.Flow
         {
             return true;
         }
-
-        /// <summary>
-        /// Returns null, so callers must check before iterating.
-        /// </summary>
-        public override List<FlowDateInfo> GetFlowDateInfo(DateTime beginTime, DateTime endTime)
-        {
-            return null;
-        }
     }
 }

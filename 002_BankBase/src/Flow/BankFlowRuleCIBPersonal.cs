@@ -24,13 +24,5 @@ namespace BankBase.Flow
                 return 0;
             }
         }
-
-        /// <summary>
-        /// Returns null, so callers must check before using the result.
-        /// </summary>
-        public override List<FlowDateInfo> GetFlowDateInfo(DateTime beginTime, DateTime endTime)
-        {
-            return null;
-        }
     }
 }

@@ -37,13 +37,5 @@ namespace BankBase.Flow
         {
             return true;
         }
-
-        /// <summary>
-        /// Returns null instead of a list, so callers must handle a null result.
-        /// </summary>
-        public override List<FlowDateInfo> GetFlowDateInfo(DateTime beginTime, DateTime endTime)
-        {
-            return null;
-        }
     }
 }

@@ -34,13 +34,5 @@ namespace BankBase.Flow
         {
             return true;
         }
-
-        /// <summary>
-        /// Returns null instead of a list of date ranges; callers must guard against it.
-        /// </summary>
-        public override List<FlowDateInfo> GetFlowDateInfo(DateTime beginTime, DateTime endTime)
-        {
-            return null;
-        }
     }
 }

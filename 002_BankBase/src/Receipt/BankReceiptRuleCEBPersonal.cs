@@ -28,13 +28,5 @@ namespace BankBase.Receipt
         {
             return true;
         }
-
-        /// <summary>
-        /// Returns null rather than an empty list, so callers must handle null.
-        /// </summary>
-        public override List<ReceiptDateInfo> GetReceiptDateInfo(DateTime beginTime, DateTime endTime)
-        {
-            return null;
-        }
     }
 }

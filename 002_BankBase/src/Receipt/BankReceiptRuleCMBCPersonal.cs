@@ -28,13 +28,5 @@ namespace BankBase.Receipt
         {
             return true;
         }
-
-        /// <summary>
-        /// Returns null, so callers must handle a missing split.
-        /// </summary>
-        public override List<ReceiptDateInfo> GetReceiptDateInfo(DateTime beginTime, DateTime endTime)
-        {
-            return null;
-        }
     }
 }

@@ -34,14 +34,5 @@ namespace BankBase.Receipt
             return true;
         }
 
-        /// <summary>
-        /// Returns null rather than a list of periods, so callers must handle null.
-        /// </summary>
-        public override List<ReceiptDateInfo> GetReceiptDateInfo(DateTime beginTime, DateTime endTime)
-        {
-
-            return null;
-        }
-
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using BankBase.BaseData;
 using BankBase.Business.BaseService;
 using BankBase.Business.RequestDataItems.Operator;
 using BankBase.Business.ResponseDataItems.Apply;
@@ -16,6 +17,11 @@ namespace BankBase.Business.BizTask
         /// 当前任务项
         /// </summary>
         public TaskItem TaskItem { get; set; } = new TaskItem();
+
+        /// <summary>
+        /// 作业所属银行：上报结果时以其编号发送
+        /// </summary>
+        public BankType Bank { get; set; }
 
         /// <summary>
         /// 作业的结束状态：未结束时为 null
@@ -44,20 +50,21 @@ namespace BankBase.Business.BizTask
             {
                 datetime = DateTimeOffset.Now.ToUnixTimeMilliseconds(),
                 BankHandleResult = bankHandleResult,
+                Bank = (int)Bank,
                 Reason = TaskItem.Message,
                 ErrorReason = bankMessage,
             };
         }
 
         /// <summary>
-        /// 经由后台网关上报结果，应答交给 result：返回码为 0 时后台已接受
+        /// 经由后台网关上报结果，应答交给 result：后台是否接受，及其错误文本
         /// </summary>
         public void UploadTask(object param, ResultFunc result)
         {
             try
             {
                 ApplyResult response = WebServiceUtil.Send<ApplyResult>(UploadType, param);
-                result?.Invoke(response?.RepsCode == "0", response?.ErrText);
+                result?.Invoke(response?.IsSuccess() == true, response?.ErrText);
             }
             catch (Exception ex)
             {

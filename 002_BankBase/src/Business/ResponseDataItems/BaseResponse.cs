@@ -17,9 +17,12 @@ namespace BankBase.Business.ResponseDataItems
 
         public virtual string ErrText { get => errText; set => errText = value; }
 
+        /// <summary>
+        /// 后台已接受：返回码为 0（各子类以各自的键读入 RepsCode）
+        /// </summary>
         public virtual bool IsSuccess()
         {
-            return true;
+            return RepsCode == "0";
         }
 
         public BaseResponse() { }

@@ -14,10 +14,5 @@ namespace BankBase.Business.ResponseDataItems
         /// </summary>
         [JsonProperty("data")]
         public TransferData Data { get; set; }
-
-        public override bool IsSuccess()
-        {
-            return RepsCode == "0";
-        }
     }
 }

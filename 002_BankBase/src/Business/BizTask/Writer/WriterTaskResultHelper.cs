@@ -25,12 +25,14 @@ namespace BankBase.Business.BizTask.Writer
         }
 
         /// <summary>
-        /// 执行回单作业，再以其结果消息触发作业事件
+        /// 执行回单作业：成功时以其结果消息触发作业事件，失败时以该消息结束作业为失败
         /// </summary>
         public void Excute()
         {
-            taskReceipt.Run().Wait();
-            taskReceipt.RaiseEvent(taskReceipt.TaskReceptEntity?.TaskMessage);
+            if (taskReceipt.Run().Result)
+                taskReceipt.RaiseEvent(taskReceipt.TaskReceptEntity?.TaskMessage);
+            else
+                taskReceipt.SendFailedAndNoPushTask(taskReceipt.TaskReceptEntity?.TaskMessage);
         }
     }
 }

@@ -17,15 +17,6 @@ namespace BankBase.Business.ResponseDataItems.App
         public override string ErrText { get => _errText; set => _errText = value; }
 
         /// <summary>
-        /// Returns true regardless of RepsCode, so callers that need the code must read it
-        /// themselves.
-        /// </summary>
-        public override bool IsSuccess()
-        {
-            return true;
-        }
-
-        /// <summary>
         /// The argument is ignored; this builds the same empty reply as the default constructor.
         /// </summary>
         public AppBaseResponse(int ret)

@@ -12,10 +12,6 @@ namespace BankBase.Business.ResponseDataItems.Apply
         [JsonProperty("errtext")]
         public override string ErrText { get; set; }
 
-        public override bool IsSuccess()
-        {
-            return true;
-        }
         public ApplyResult()
         {
         }

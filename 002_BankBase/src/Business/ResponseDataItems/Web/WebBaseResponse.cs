@@ -28,9 +28,5 @@ namespace BankBase.Business.ResponseDataItems.Web
             get => errText;
             set => errText = value;
         }
-        public override bool IsSuccess()
-        {
-            return true;
-        }
     }
 }
