@@ -57,17 +57,17 @@ namespace BankBase.Tests
             WebServiceUtil.Network = null;
         }
 
-        private void EnqueuePendingTransfer()
+        private void EnqueuePendingTransfer(string batch = "P7", params string[] transfers)
         {
             backend.Enqueue(RequestType.GetOperatorPersonalAuthFlowDetail, new
             {
-                data = new { trans_id = "P7", remarkList = new[] { new { trans_id = "T1", updateTime = "2026-12-13 10:00:00" } } }
+                data = new { trans_id = batch, remarkList = (transfers.Length == 0 ? new[] { "T1" } : transfers).Select(t => new { trans_id = t, updateTime = "2026-12-13 10:00:00" }) }
             });
         }
 
-        private static string BankResult()
+        private static string BankResult(string transfer = "T1", string bankRemark = null)
         {
-            return JsonConvert.SerializeObject(new BankSubmitResult { BankApproveId = "T1", UpdateTime = "2026-12-13 10:00:00", BankApproveIdPkg = 7 });
+            return JsonConvert.SerializeObject(new BankSubmitResult { BankApproveId = transfer, UpdateTime = "2026-12-13 10:00:00", BankApproveIdPkg = 7, BankSubmitRemark = bankRemark });
         }
 
         private List<(RequestType? Type, JObject Data)> Requests()
@@ -87,7 +87,7 @@ namespace BankBase.Tests
             Assert.Equal(new RequestType?[]
             {
                 RequestType.GetOperatorPersonalAuthFlowDetail, RequestType.UploadAuthFlowResult,
-                RequestType.UploadAuthFlowResult,
+                RequestType.UploadAuthFlowResult, RequestType.UploadAuthFlowResult,
                 RequestType.GetOperatorPersonalAuthFlowDetail, RequestType.UploadAuthFlowResult
             }, requests.Select(r => r.Type));
             Assert.Equal(1, approve.Batches);
@@ -95,8 +95,40 @@ namespace BankBase.Tests
             Assert.Equal("获取新的待办任务成功", (string)requests[1].Data["reason"]);
             Assert.Equal("T1", (string)requests[2].Data["trace_sequence"]);
             Assert.Equal("T1", JObject.Parse((string)requests[2].Data["bank_handle_result"])["BankApproveId"]);
-            Assert.Equal("时段结束，员工下班", (string)requests[4].Data["reason"]);
+            Assert.Equal("批次处理完成：P7", (string)requests[3].Data["reason"]);
+            Assert.Equal("时段结束，员工下班", (string)requests[5].Data["reason"]);
             Assert.Null(BankApproverManager.Instance.Get("5"));
+        }
+
+        [Fact]
+        public void EveryTransferOfABatchIsUploadedBeforeTheNextFetch()
+        {
+            EnqueuePendingTransfer("201", "T4", "T5");
+            approve.Start();
+
+            approve.UploadTransfer(BankResult("T4"), "转账成功", null);
+            approve.UploadTransfer(BankResult("T5", "户名不符"), "转账失败", null);
+
+            var requests = Requests().Skip(2).ToList();
+            Assert.Equal(new[] { "T4", "T5", "task1", null, "task1" }, requests.Select(r => (string)r.Data["trace_sequence"]));
+            Assert.StartsWith("转账成功", (string)requests[0].Data["reason"]);
+            Assert.Equal("户名不符", (string)requests[1].Data["reason"]);
+            Assert.Equal("批次处理完成：201", (string)requests[2].Data["reason"]);
+            Assert.Equal(RequestType.GetOperatorPersonalAuthFlowDetail, requests[3].Type);
+            Assert.Equal("时段结束，员工下班", (string)requests[4].Data["reason"]);
+            Assert.Equal("5", (string)requests[1].Data["bank"]);
+        }
+
+        [Fact]
+        public void TransferThatNeedsNoRemarkIsStillUploaded()
+        {
+            EnqueuePendingTransfer();
+            approve.Start();
+
+            approve.SetRemark();
+            approve.UploadTransfer(BankResult(), "转账成功", null);
+
+            Assert.Contains(Requests(), r => (string)r.Data["trace_sequence"] == "T1");
         }
 
         [Fact]

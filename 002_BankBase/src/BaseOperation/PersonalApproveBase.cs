@@ -104,9 +104,9 @@ namespace BankBase.BaseOperation
         }
         
         /// <summary>
-        /// Works through the current task's remark list from the front. Entries that need no remark
-        /// are dropped one per call, and the first entry that needs a remark stops processing and
-        /// reports the page HTML as unmatched.
+        /// Looks at the first transfer of the current task's remark list, which stays there until its
+        /// result is uploaded. An entry that needs no remark is logged as ready to submit; one that
+        /// needs a remark reports the page HTML as unmatched.
         /// </summary>
         public void SetRemark()
         {
@@ -143,9 +143,6 @@ namespace BankBase.BaseOperation
             var remark = approve.CurTask.RemarkData.RemarkList[0];
             if (!remark.IsNeedRemark())
             {
-                // Removed before logging, so Count + 1 in the message gives the position the entry
-                // held before removal.
-                approve.CurTask.RemarkData.RemarkList.RemoveAt(0);
                 LogHelper.GetInstance().CommonCategory.Info("当前银行" + approve.CurTask.LoginResult.BankID.ToString() + ",第：" + (approve.CurTask.RemarkData.RemarkList.Count + 1)
                     + "条备注可直接提交，备注内容：" + (string.IsNullOrEmpty(remark.remarks) ? "无备注直接提交" : remark.remarks), false);
             }
@@ -165,8 +162,8 @@ namespace BankBase.BaseOperation
 
         /// <summary>
         /// Applies one bank result to the matching remark and uploads it by outcome message. It
-        /// stores the result under a lock, finishes the batch once no remarks remain, and then runs
-        /// remark completion.
+        /// stores the result and takes the transfer off the list under a lock; the upload that
+        /// empties the list finishes the batch, runs remark completion and so fetches the next one.
         /// </summary>
         public override void UploadTransfer(string bankHandleResultStr, string msg,ResultFunc result,string bankMsg = "")
         {
@@ -202,6 +199,7 @@ namespace BankBase.BaseOperation
                                                                  "条交易回盘信息", false);
                 // Walks backwards and stops at the first match, so if ids repeat, the last
                 // matching entry in the list is the one updated.
+                TransferData answered = null;
                 for (var i = approve.CurTask.RemarkData.RemarkList.Count - 1; i >= 0; i--)
                 {
                     var remark = approve.CurTask.RemarkData.RemarkList[i];
@@ -215,6 +213,7 @@ namespace BankBase.BaseOperation
                         // The same list instance is attached to the remark before the upload fills
                         // it through ref, so the remark sees the upload results.
                         remark.Result = results;
+                        answered = remark;
                         switch (msg)
                         {
                             case "转账成功":
@@ -308,6 +307,9 @@ namespace BankBase.BaseOperation
                     // The key is the approve id, the update time and the integer package id joined
                     // by underscores, e.g. "42_T_7".
                     BankTradeResult.Instance.Add(submitResult.BankApproveId + "_" + submitResult.UpdateTime + "_" +(int)submitResult.BankApproveIdPkg, submitResult);
+                    // The answered transfer leaves the list; the batch keeps its results.
+                    if (answered != null && approve.CurTask.RemarkData.RemarkList.Remove(answered))
+                        (approve.CurTask.RemarkData.Result ??= new List<ResultEntity>()).AddRange(answered.Result);
                     if (approve.CurTask.RemarkData.RemarkList.Count <= 0)
                     {
                         LogHelper.GetInstance().CommonCategory.Info(
@@ -320,21 +322,19 @@ namespace BankBase.BaseOperation
                     }
                 });
 
-                // The batch completes and the callback runs only when the remark list was empty
-                // inside the lock.
-                if (transferData1 != null && taskData != null)
-                {
-                    TaskCompleted(taskData, transferData1);
-                    result?.Invoke();
-                }
-
                 if (CEnv.Instance.AutoShowInfo)
                 {
                     IoC.Instance.Resolve<IupMessageBoxService>().ShowMessage("支付成功：" + (cenMsg ?? msg));
                 }
 
-                // Runs for every parsed result, whether or not the batch has completed.
-                CompleteRemark(approve.CurTask.Results,approve.CurTask.RemarkData);
+                // The batch completes, the callback runs and the next batch is fetched only when the
+                // remark list was empty inside the lock.
+                if (transferData1 != null && taskData != null)
+                {
+                    TaskCompleted(taskData, transferData1);
+                    result?.Invoke();
+                    CompleteRemark(approve.CurTask.Results,approve.CurTask.RemarkData);
+                }
             }
             else
             {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 using BankBase.BaseData.ApproveData;
 using BankBase.Common.Browser;
 
@@ -31,10 +30,8 @@ namespace BankBase.Business
         public TransferData RemarkData { get; set; }
 
         /// <summary>
-        /// 批次中各交易的上传结果
+        /// 批次中已得到结果的各交易的上传结果（交易离开 RemarkList 时记入批次）
         /// </summary>
-        public List<ResultEntity> Results =>
-            RemarkData?.RemarkList?.Where(e => e.Result != null).SelectMany(e => e.Result).ToList()
-            ?? new List<ResultEntity>();
+        public List<ResultEntity> Results => RemarkData?.Result ?? new List<ResultEntity>();
     }
 }

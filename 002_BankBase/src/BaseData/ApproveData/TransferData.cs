@@ -528,7 +528,7 @@ namespace BankBase.BaseData.ApproveData
         public string UpdateTime { get; set; }
 
         /// <summary>
-        /// The transfers of a pending batch still to be remarked and submitted.
+        /// The transfers of a pending batch still waiting for their result.
         /// </summary>
         [JsonProperty("remarkList")]
         public List<TransferData> RemarkList { get; set; } = new List<TransferData>();
@@ -546,7 +546,7 @@ namespace BankBase.BaseData.ApproveData
         public TradeImage PrintWordImage { get; set; }
 
         /// <summary>
-        /// Upload results of this transfer.
+        /// Upload results of this transfer; on a batch, those of its answered transfers.
         /// </summary>
         [JsonIgnore]
         public List<ResultEntity> Result { get; set; }
