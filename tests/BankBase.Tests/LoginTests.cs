@@ -34,7 +34,7 @@ namespace BankBase.Tests
         }
 
         [Fact]
-        public void Login_RecognisedPage_FillsFormAndReachesWelcome()
+        public void Login_PageRecognisedByFirstPair_FillsFormAndReachesWelcome()
         {
             login.UpdateWeb(page, "https://bank.test/login/main.jsp");
 
@@ -93,6 +93,11 @@ namespace BankBase.Tests
                     {
                         FirstLogin = new PageInfo { Url = "/login/index.jsp" },
                         SecondLogin = new PageInfo { Url = "/login/main.jsp" }
+                    },
+                    new LoginElementPath
+                    {
+                        FirstLogin = new PageInfo { Url = "/corp/index.jsp" },
+                        SecondLogin = new PageInfo { Url = "/corp/main.jsp" }
                     }
                 };
             }

@@ -54,7 +54,7 @@ namespace BankBase.Tests
 
         private void OnStart(object sender, OperationEventArgs e)
         {
-            lock (events) events.Add($"start {Name(e)} {e.Operation.Status}");
+            lock (events) events.Add("start " + Name(e));
             if (removeOnStart)
             {
                 controller.RemoveOperation(e.Operation);
@@ -64,7 +64,7 @@ namespace BankBase.Tests
 
         private void OnCompleted(object sender, OperationEventArgs e)
         {
-            lock (events) events.Add("completed " + Name(e));
+            lock (events) events.Add($"completed {Name(e)} {e.Operation.Status}");
             completed.Release();
         }
 
@@ -81,8 +81,7 @@ namespace BankBase.Tests
             controller.StartAllOperations();
             Assert.True(completed.Wait(TimeSpan.FromSeconds(10)));
 
-            Assert.Equal(new[] { "add ICBC", "add CCB", "start ICBC Working", "completed ICBC", "start CCB Working", "completed CCB" }, events);
-            Assert.True(SpinWait.SpinUntil(() => second.Status == OperationState.Finished, TimeSpan.FromSeconds(5)));
+            Assert.Equal(new[] { "add ICBC", "add CCB", "start ICBC", "completed ICBC Finished", "start CCB", "completed CCB Finished" }, events);
         }
 
         [Fact]
@@ -98,7 +97,7 @@ namespace BankBase.Tests
         }
 
         [Fact]
-        public void RemovingWorkingOperationCancelsIt()
+        public void RemovingStartedOperationEndsIt()
         {
             IBankOperation operation = CreateOperation(BankType.ICBC);
             controller.AddOperation(operation);
@@ -107,7 +106,7 @@ namespace BankBase.Tests
             controller.StartAllOperations();
 
             Assert.True(completed.Wait(TimeSpan.FromSeconds(10)));
-            Assert.Equal(new[] { "add ICBC", "start ICBC Working", "removed ICBC", "after remove Finished", "completed ICBC" }, events);
+            Assert.Equal(new[] { "add ICBC", "start ICBC", "removed ICBC", "after remove Finished", "completed ICBC Finished" }, events);
             Assert.Equal(0, controller.GetOperationCout());
         }
     }

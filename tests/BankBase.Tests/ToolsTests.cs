@@ -25,6 +25,13 @@ namespace BankBase.Tests
         }
 
         [Fact]
+        public void AliasMemberKeepsItsOwnNameBothWays()
+        {
+            Assert.Equal(BankType.POST, BankTypeConvertHelper.GetBankTypeByBankName("邮政储蓄银行"));
+            Assert.Equal("邮政储蓄银行", BankTypeConvertHelper.GetBankNameByBankAbbreviation("POST"));
+        }
+
+        [Fact]
         public void BankTypeConvertHelperAnswersUnknownNameWithDefault()
         {
             Assert.Equal(BankType.Default, BankTypeConvertHelper.GetBankTypeByBankName("不存在银行"));

@@ -17,8 +17,9 @@ namespace BankBase.BaseOperation
         private List<string> m_ClickMonths;
 
         /// <summary>
-        /// Checks each configured login page in order, pausing 1 second between attempts. It fails
-        /// when no page is recognised and otherwise runs the login page and welcome page steps.
+        /// Checks each configured login page in order, pausing 1 second between attempts, until one
+        /// is recognised or authenticated. It fails when none is and otherwise runs the login page
+        /// and welcome page steps.
         /// </summary>
         public virtual bool Login()
         {
@@ -50,8 +51,7 @@ namespace BankBase.BaseOperation
                 var source = "";
                 LogHelper.GetInstance().OperationCategory.Info(string.Format("判断 {0} 的页面状态", i));
 
-                // A page that is already loaded counts as found. The loop keeps going, so result
-                // reflects the last page checked.
+                // A page that is already loaded counts as found and ends the search.
                 result = Session.Instance.WebDocument.IsCompleteLoad(new List<PageInfo>()
                 {
                     loginElement.FirstLogin,
@@ -61,7 +61,7 @@ namespace BankBase.BaseOperation
                 {
                     if (i == 0)
                         errorMsg = "当前页面已有页面";
-                    continue;
+                    break;
                 }
 
                 var authenticatePath = GetAuthenticatePath(BrowseType, OpMode);
@@ -71,13 +71,14 @@ namespace BankBase.BaseOperation
                 if ((string.IsNullOrWhiteSpace(authenticatePath) ? Authenticate() : Authenticate(authenticatePath))
                     == false)
                 {
-                    LogHelper.GetInstance().OperationCategory.Info(
-                        string.Format("{0}主动判断页面失败,不是属于 {0} 的页面", i));
+                    errorMsg = string.Format("{0}主动判断页面失败,不是属于 {0} 的页面", i);
+                    LogHelper.GetInstance().OperationCategory.Info(errorMsg);
                     continue;
                 }
 
                 result = true;
                 source = Session.Instance.WebDocument.GetHtml(loginElement.SecondLogin);
+                break;
             }
 
             if (result == false)

@@ -28,7 +28,7 @@ namespace BankBase.BaseOperation
         public OperationState Status { get; private set; } = OperationState.Waiting;
 
         /// <summary>
-        /// 在后台线程上执行操作（Start，再 Complete），执行中为 Working；结束时报告给 BankOperateController
+        /// 在后台线程上执行操作（Start，再 Complete），执行中为 Working；结束时先置为 Finished，再报告给 BankOperateController
         /// </summary>
         public void StartBankAuto()
         {
@@ -48,8 +48,8 @@ namespace BankBase.BaseOperation
                 }
                 finally
                 {
-                    BankOperateController.Instance.CompleteOperation(this);
                     Status = OperationState.Finished;
+                    BankOperateController.Instance.CompleteOperation(this);
                 }
             });
             thread.IsBackground = true;
