@@ -95,12 +95,12 @@ namespace Host
 
         private static void OnStart(object sender, OperationEventArgs e)
         {
-            Console.WriteLine($"started: {Describe(e.Operation)} {e.Operation.Status}");
+            Console.WriteLine($"started: {Describe(e.Operation)}");
         }
 
         private static void OnCompleted(object sender, OperationEventArgs e)
         {
-            Console.WriteLine($"completed: {Describe(e.Operation)}");
+            Console.WriteLine($"completed: {Describe(e.Operation)} {e.Operation.Status}");
             completed.Set();
         }
     }

@@ -61,6 +61,14 @@ namespace Backend
         public int FailureCode { get; set; }
 
         /// <summary>
+        /// 一次拒绝及其原因
+        /// </summary>
+        private class Refusal
+        {
+            public string Reason;
+        }
+
+        /// <summary>
         /// 给取数类请求备下待答数据（对象或 JSON 文本）：该类型的下一次请求取走一个，其字段并入应答
         /// </summary>
         public void Enqueue(RequestType type, object answer)
@@ -73,6 +81,14 @@ namespace Backend
                 }
                 queue.Enqueue(answer);
             }
+        }
+
+        /// <summary>
+        /// 该类型的下一次请求被拒绝：应答以调用者所读的形式带上拒绝与原因
+        /// </summary>
+        public void Refuse(RequestType type, string reason)
+        {
+            Enqueue(type, new Refusal { Reason = reason });
         }
 
         public int SendAndResel(RequestType type, string data, ref string outData, bool isCheckData = true, bool isLogSendReceiveData = true)
@@ -117,8 +133,9 @@ namespace Backend
         }
 
         /// <summary>
-        /// 应答：成功的返回码与错误文本（各响应类所读的键），回显请求中的各个 id，
-        /// 并入为该类型备下的数据；取服务器时间时答本机当前时间
+        /// 应答：返回码与错误文本写在各响应类所读的键下（ret/errtext 与 returnCode/errText 取同值），
+        /// 审批服务的调用（带 taskId 与 state）答结果列表与消息；拒绝时返回码为 1、结果列表为空，
+        /// 原因为错误文本与消息。回显请求中的各个 id，并入为该类型备下的数据；取服务器时间时答本机当前时间
         /// </summary>
         private int Answer(RequestType? type, string address, string data, ref string outData)
         {
@@ -142,9 +159,16 @@ namespace Backend
                 outData = JsonConvert.SerializeObject(DateTime.Now);
                 return 0;
             }
-            var answer = new JObject { ["ret"] = "0", ["returnCode"] = "0", ["errText"] = "", ["errtext"] = "" };
+            string refusal = (prepared as Refusal)?.Reason;
+            string code = prepared is Refusal ? "1" : "0";
+            var answer = new JObject { ["ret"] = code, ["returnCode"] = code, ["errText"] = refusal ?? "", ["errtext"] = refusal ?? "" };
             if (request is JObject fields)
             {
+                if (fields["taskId"] != null && fields["state"] != null)
+                {
+                    answer["result"] = prepared is Refusal ? new JArray() : new JArray(fields["taskId"]);
+                    answer["message"] = refusal ?? "";
+                }
                 foreach (JProperty field in fields.Properties())
                 {
                     if (field.Name.EndsWith("id", StringComparison.OrdinalIgnoreCase))
@@ -153,9 +177,10 @@ namespace Backend
                     }
                 }
             }
-            if (prepared != null)
+            if (prepared != null && !(prepared is Refusal))
             {
-                answer.Merge(prepared is string text ? JObject.Parse(text) : JObject.FromObject(prepared));
+                answer.Merge(prepared is string text ? JObject.Parse(text) : JObject.FromObject(prepared),
+                    new JsonMergeSettings { MergeArrayHandling = MergeArrayHandling.Replace });
             }
             outData = answer.ToString(Formatting.None);
             return 0;

@@ -58,9 +58,12 @@ namespace BankBase.Tests
         /// <summary>
         /// Runs UploadTransfer and waits for its callback: (first result, message, raw reply).
         /// </summary>
-        private string[] Upload(string line)
+        private string[] Upload(string line, string refusal = null)
         {
-            backend.Enqueue(RequestType.UploadAuthFlowResult, new { result = new[] { "R1", "R2" }, message = "已接收" });
+            if (refusal == null)
+                backend.Enqueue(RequestType.UploadAuthFlowResult, new { result = new[] { "R1", "R2" }, message = "已接收" });
+            else
+                backend.Refuse(RequestType.UploadAuthFlowResult, refusal);
             string[] got = null;
             var done = new ManualResetEventSlim();
             new CompanyExBase(bank).UploadTransfer(line, "转账完成", (result, message, data) =>
@@ -110,6 +113,15 @@ namespace BankBase.Tests
             Assert.False((bool)model["state"]);
             Assert.Equal("", (string)model["resultFilePath"]);
             Assert.Empty(Directory.Exists(dataDirectory) ? Directory.GetFiles(dataDirectory, "*", SearchOption.AllDirectories) : new string[0]);
+        }
+
+        [Fact]
+        public void RefusedUploadCallsBackWithNoResultAndTheRefusalInTheReply()
+        {
+            string[] got = Upload("F|10.00", "任务已关闭");
+
+            Assert.Equal(new[] { "", "" }, got.Take(2));
+            Assert.Equal("任务已关闭", (string)JObject.Parse(got[2])["message"]);
         }
     }
 

@@ -96,7 +96,7 @@ namespace BankBase.Tests
 
                 Assert.True(operation.SendBankTraceDetail(new BankTraceDetail { BankId = "6222001", Time = new DateTime(2026, 3, 2, 9, 30, 0), Amount = "1200.00" }));
                 Assert.True(operation.SendBankTraceDetail(new BankTraceDetail { BankId = "6222001", Time = new DateTime(2026, 3, 3), Amount = "350.50" }));
-                backend.Enqueue(RequestType.UpdateTraceSequence, new { ret = "1", errtext = "账户不存在" });
+                backend.Refuse(RequestType.UpdateTraceSequence, "账户不存在");
                 Assert.False(operation.SendBankTraceDetail(new BankTraceDetail { BankId = "6222009", Amount = "80.00" }));
 
                 var lines = backend.Uploads.Where(u => u.Type == RequestType.UpdateTraceSequence).Select(u => JObject.Parse(u.Data)).ToList();

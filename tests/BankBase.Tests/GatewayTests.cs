@@ -5,7 +5,10 @@ using BankBase.BaseData;
 using BankBase.Business;
 using BankBase.Business.BaseService;
 using BankBase.Business.RequestDataItems.Apply;
+using BankBase.Business.ResponseDataItems;
+using BankBase.Business.ResponseDataItems.App;
 using BankBase.Business.ResponseDataItems.Apply;
+using BankBase.Business.ResponseDataItems.Web;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -42,6 +45,25 @@ namespace BankBase.Tests
             Assert.Equal(CostProcStatus.UnderApproval, response.Datas.Single().GetProcStatus());
             JObject sent = JObject.Parse(backend.Uploads.Single().Data);
             Assert.Equal("d1", (string)sent["DepartID"]);
+        }
+
+        [Fact]
+        public void RefusedAnswerOfEachResponseKindIsNoSuccessAndKeepsItsText()
+        {
+            backend.Refuse(RequestType.UploadMistakeLog, "日志过大");
+            backend.Refuse(RequestType.UploadAttachment, "附件过大");
+            backend.Refuse(RequestType.AppIsBudge, "无预算");
+
+            var refused = new BaseResponse[]
+            {
+                WebServiceUtil.Send<ApplyResult>(RequestType.UploadMistakeLog, new object()),
+                WebServiceUtil.Send<WebBaseResponse>(RequestType.UploadAttachment, new object()),
+                WebServiceUtil.Send<AppBaseResponse>(RequestType.AppIsBudge, new object())
+            };
+
+            Assert.All(refused, response => Assert.False(response.IsSuccess()));
+            Assert.Equal(new[] { "日志过大", "附件过大", "无预算" }, refused.Select(response => response.ErrText));
+            Assert.True(WebServiceUtil.Send<WebBaseResponse>(RequestType.UploadAttachment, new object()).IsSuccess());
         }
 
         [Fact]

@@ -166,7 +166,7 @@ namespace BankBase.Tests
         {
             EnqueuePendingTransfer();
             backend.Enqueue(RequestType.UploadAuthFlowResult, new { ret = "0" });
-            backend.Enqueue(RequestType.UploadAuthFlowResult, new { ret = "9", errtext = "交易已处理" });
+            backend.Refuse(RequestType.UploadAuthFlowResult, "交易已处理");
             approve.Start();
             var transfer = task.RemarkData.RemarkList.Single();
 

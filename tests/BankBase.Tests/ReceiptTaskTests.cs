@@ -111,7 +111,7 @@ namespace BankBase.Tests
         [Fact]
         public void RefusedUploadFailsTheTaskWithTheBackEndsText()
         {
-            backend.Enqueue(RequestType.UploadReceipt, new { ret = "1", errtext = "回单结果重复" });
+            backend.Refuse(RequestType.UploadReceipt, "回单结果重复");
 
             operation.EndBatchApprove("对账完成");
 

@@ -1,11 +1,16 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using BankBase.Banks.Param;
 using BankBase.BaseData;
+using BankBase.BaseOperation;
+using BankBase.Database.Entity;
 using BankBase.BizHelper;
 using BankBase.Business.Pipe;
 using BankBase.Tools.Cert;
 using BankBase.Tools.Converter.PinYin;
+using BankBase.Util.Config;
 using Xunit;
 
 namespace BankBase.Tests
@@ -22,6 +27,41 @@ namespace BankBase.Tests
             Assert.Equal("CMBC", BankTypeConvertHelper.GetBankAbbreviationByBankName("民生银行"));
             Assert.Equal("招商银行", BankTypeConvertHelper.GetBankNameByBankAbbreviation("CMB"));
             Assert.Equal("SOLMEREN", BankTypeConvertHelper.GetFirstLetterPinyinByBankName("农业银行"));
+        }
+
+        /// <summary>
+        /// A bank's operation that stores the card it read.
+        /// </summary>
+        private class CardReader : BankOperationBase
+        {
+            public BankCardInfoEntity Save(BankCardInfoEntity card) => SaveBankInfoToDatabase(card);
+        }
+
+        [Fact]
+        public void SavedBankCardIsReadBackFromTheDatabaseFile()
+        {
+            string defaultDataDirectory = LocalDataModel.DataDirectory;
+            LocalDataModel.DataDirectory = Path.Combine(Path.GetTempPath(), "db-" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                var reader = new CardReader();
+                var card = reader.Save(new BankCardInfoEntity { Account = "6222001", Name = "张三", Bank = "工商银行" });
+                card.Name = "张三丰";
+                reader.Save(card);
+                var second = reader.Save(new BankCardInfoEntity { Account = "6222002" });
+
+                using (var database = new SQLite.SQLiteConnection(Path.Combine(LocalDataModel.DataDirectory, "BankBase.db")))
+                {
+                    var cards = database.Table<BankCardInfoEntity>().OrderBy(c => c.Id).ToList();
+                    Assert.Equal(new[] { card.Id, second.Id }, cards.Select(c => c.Id));
+                    Assert.NotEqual(0, card.Id);
+                    Assert.Equal(("6222001", "张三丰", "工商银行"), (cards[0].Account, cards[0].Name, cards[0].Bank));
+                }
+            }
+            finally
+            {
+                LocalDataModel.DataDirectory = defaultDataDirectory;
+            }
         }
 
         [Fact]

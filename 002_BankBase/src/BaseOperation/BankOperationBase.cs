@@ -275,7 +275,7 @@ namespace BankBase.BaseOperation
         /// <param name="entity"></param>
         protected BankCardInfoEntity SaveBankInfoToDatabase(BankCardInfoEntity entity)
         {
-            return entity;
+            return DatabaseContext.SaveBankCardInfo(entity);
         }
         #endregion
 
