@@ -116,7 +116,7 @@ namespace BankBase.Tests
             Assert.Equal("批次处理完成：201", (string)requests[2].Data["reason"]);
             Assert.Equal(RequestType.GetOperatorPersonalAuthFlowDetail, requests[3].Type);
             Assert.Equal("时段结束，员工下班", (string)requests[4].Data["reason"]);
-            Assert.Equal("5", (string)requests[1].Data["bank"]);
+            Assert.Equal("5", (string)requests[2].Data["bank"]);
         }
 
         [Fact]
