@@ -1,4 +1,8 @@
+using System;
+using System.Linq;
 using BankBase.BaseData.ApproveData;
+using BankBase.Business;
+using BankBase.Tools;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -23,6 +27,15 @@ namespace BankBase.Tests
             Assert.Equal("T1", (string)wireOut["trans_id"]);
             Assert.Equal("工商银行", (string)wireOut["collection_bank"]);
             Assert.Equal("12.50", (string)wireOut["trace_amount"]);
+        }
+
+        [Fact]
+        public void EachRequestCodeNamesOneRequestAndATrimmedPath()
+        {
+            RequestType[] types = Enum.GetNames(typeof(RequestType)).Select(n => (RequestType)Enum.Parse(typeof(RequestType), n)).ToArray();
+
+            Assert.Equal(types.Length, types.Distinct().Count());
+            Assert.All(types, t => Assert.Equal(t.GetCustomValue().Trim(), t.GetCustomValue()));
         }
     }
 }

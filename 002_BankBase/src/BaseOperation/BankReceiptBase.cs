@@ -182,7 +182,7 @@ namespace BankBase.BaseOperation
 
         #region 设置银行对账进度
         /// <summary>
-        /// IsResult is always false here. isSuccess does not affect the item sent.
+        /// isSuccess marks the item sent as the result.
         /// </summary>
         public void SetBankReconciliationProgress(int progress, string info, bool isSuccess = false, bool isUploadLog = true)
         {
@@ -191,7 +191,7 @@ namespace BankBase.BaseOperation
                 Step = $"银行对账进度{progress}%",
                 Progress = progress,
                 Info = info,
-                IsResult = false,
+                IsResult = isSuccess,
                 Bank = BankType.ToString(),
             };
             InformationHelper.BankReconciliationProgress(itms, isUploadLog);

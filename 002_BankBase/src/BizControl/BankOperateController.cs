@@ -154,8 +154,10 @@ namespace BankBase.BizControl
         {
             lock (syncRoot)
             {
-                // Clearing raises no Removed events and does not cancel Working operations.
-                lstBankOperations.Clear();
+                // Each operation leaves as by RemoveOperation: a Working one is cancelled and
+                // every removal is raised.
+                foreach (var bankOperation in lstBankOperations.ToArray())
+                    RemoveOperation(bankOperation);
             }
         }
 

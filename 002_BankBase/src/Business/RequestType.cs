@@ -119,7 +119,7 @@ namespace BankBase.Business
         GetOperatorCompanyAuthFlowDetail = 95,
 
         [CustomValue("dataMining/rest/WebBasePc/updateReceiptData")]
-        UploadReceipt = 96,
+        UploadReceipt = 173,
 
         /// <summary>
         /// 询问银行匹配流水
@@ -193,7 +193,7 @@ namespace BankBase.Business
         /// <summary>
         /// 审批-申请单-币种
         /// </summary>
-        [CustomValue("dataMining/rest/supportModController/getAllAmountType\t")]
+        [CustomValue("dataMining/rest/supportModController/getAllAmountType")]
         ApplyInquiryMoneyType = 110,
 
         /// <summary>
@@ -215,7 +215,7 @@ namespace BankBase.Business
         /// <summary>
         /// 审批-申请单-开户行
         /// </summary>
-        [CustomValue("dataMining/rest/supportModController/getAllBranchName\t")]
+        [CustomValue("dataMining/rest/supportModController/getAllBranchName")]
         ApplyInquirySubbranch = 114,
 
         /// <summary>

@@ -101,7 +101,13 @@ namespace BankBase.Passwords.KeyTool
 
 		public static UKeyManager Instance
 		{
-			get;
+			get
+			{
+				lock (_lockObj)
+				{
+					return _instance ?? (_instance = new UKeyManager());
+				}
+			}
 		}
 
 		private UKeyManager()
