@@ -10,7 +10,7 @@ namespace EnterpriseReceipts
 		/// Empty override, so the web document is never changed here.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void UpdateWeb(WebDocument o, string x)
+		public override void UpdateWeb(WebDocument webDocument, string url)
 		{
 		}
 
