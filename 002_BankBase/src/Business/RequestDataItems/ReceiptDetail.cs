@@ -1,4 +1,5 @@
 using System.Runtime.CompilerServices;
+using Newtonsoft.Json;
 
 namespace BankBase.Business.RequestDataItems
 {
@@ -11,7 +12,7 @@ namespace BankBase.Business.RequestDataItems
     public class ReceiptDetail
     {
         /// <returns>单号</returns>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("RD_ReceiptNumber")]
+        [JsonProperty("RD_ReceiptNumber")]
         public string ReceiptNumber
         {
             // The NoInlining attributes on accessors change only how the JIT compiles calls; they
@@ -22,7 +23,7 @@ namespace BankBase.Business.RequestDataItems
             set;
         }
         /// <returns>打印日期</returns>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("RD_PrintTime")]
+        [JsonProperty("RD_PrintTime")]
         public string PrintTime
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -31,7 +32,7 @@ namespace BankBase.Business.RequestDataItems
             set;
         }
         /// <returns>打印次数</returns>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("RD_PrintFrequency")]
+        [JsonProperty("RD_PrintFrequency")]
         public string PrintFrequency
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -40,7 +41,7 @@ namespace BankBase.Business.RequestDataItems
             set;
         }
         /// <returns>付款单位</returns>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("RD_RemittanceUnit")]
+        [JsonProperty("RD_RemittanceUnit")]
         public string RemittanceUnit
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -49,7 +50,7 @@ namespace BankBase.Business.RequestDataItems
             set;
         }
         /// <returns>付款账号</returns>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("RD_RemittanceAccount")]
+        [JsonProperty("RD_RemittanceAccount")]
         public string RemittanceAccount
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -58,7 +59,7 @@ namespace BankBase.Business.RequestDataItems
             set;
         }
         /// <returns>付款银行</returns>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("RD_RemittanceBank")]
+        [JsonProperty("RD_RemittanceBank")]
         public string RemittanceBank
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -67,7 +68,7 @@ namespace BankBase.Business.RequestDataItems
             set;
         }
         /// <returns>收款单位</returns>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("RD_CollectionUnit")]
+        [JsonProperty("RD_CollectionUnit")]
         public string CollectionUnit
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -76,7 +77,7 @@ namespace BankBase.Business.RequestDataItems
             set;
         }
         /// <returns>收款账号</returns>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("RD_CollectionAccount")]
+        [JsonProperty("RD_CollectionAccount")]
         public string CollectionAccount
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -85,7 +86,7 @@ namespace BankBase.Business.RequestDataItems
             set;
         }
         /// <returns>收款银行</returns>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("RD_CollectionBank")]
+        [JsonProperty("RD_CollectionBank")]
         public string CollectionBank
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -94,7 +95,7 @@ namespace BankBase.Business.RequestDataItems
             set;
         }
         /// <returns>交易金额</returns>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("RD_TradeAmount")]
+        [JsonProperty("RD_TradeAmount")]
         public string TradeAmount
         {
             // Held as text, so no numeric rounding happens here; the printed figure is exactly the
@@ -105,7 +106,7 @@ namespace BankBase.Business.RequestDataItems
             set;
         }
         /// <returns>大写金额</returns>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("RD_TradeAmountCapital")]
+        [JsonProperty("RD_TradeAmountCapital")]
         public string TradeAmountCapital
         {
             // Nothing ties this to TradeAmount; a caller that sets one must set the other to keep
@@ -116,7 +117,7 @@ namespace BankBase.Business.RequestDataItems
             set;
         }
         /// <returns>票据摘要</returns>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("RD_Summary")]
+        [JsonProperty("RD_Summary")]
         public string Summary
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -125,7 +126,7 @@ namespace BankBase.Business.RequestDataItems
             set;
         }
         /// <returns>业务种类</returns>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("RD_Business")]
+        [JsonProperty("RD_Business")]
         public string Business
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -134,7 +135,7 @@ namespace BankBase.Business.RequestDataItems
             set;
         }
         /// <returns>款项用途</returns>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("RD_Use")]
+        [JsonProperty("RD_Use")]
         public string Use
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -143,7 +144,7 @@ namespace BankBase.Business.RequestDataItems
             set;
         }
         /// <returns>交易流水号</returns>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("RD_TrandeFlowNumber")]
+        [JsonProperty("RD_TrandeFlowNumber")]
         public string TrandeFlowNumber
         {
             // The JSON name keeps the spelling "TrandeFlowNumber"; correcting it would break the
@@ -154,7 +155,7 @@ namespace BankBase.Business.RequestDataItems
             set;
         }
         /// <returns>时间戳</returns>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("RD_Timestamp")]
+        [JsonProperty("RD_Timestamp")]
         public string Timestamp
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -163,7 +164,7 @@ namespace BankBase.Business.RequestDataItems
             set;
         }
         /// <returns>其它信息</returns>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("RD_OtherInformation")]
+        [JsonProperty("RD_OtherInformation")]
         public string OtherInformation
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -172,7 +173,7 @@ namespace BankBase.Business.RequestDataItems
             set;
         }
         /// <returns>二维码</returns>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("RD_QRcode")]
+        [JsonProperty("RD_QRcode")]
         public string QRcode
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -181,7 +182,7 @@ namespace BankBase.Business.RequestDataItems
             set;
         }
         /// <returns>验证码</returns>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("RD_VerificationCode")]
+        [JsonProperty("RD_VerificationCode")]
         public string VerificationCode
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -190,7 +191,7 @@ namespace BankBase.Business.RequestDataItems
             set;
         }
         /// <returns>录入网点</returns>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("RD_RecordingNetwork")]
+        [JsonProperty("RD_RecordingNetwork")]
         public string RecordingNetwork
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -199,7 +200,7 @@ namespace BankBase.Business.RequestDataItems
             set;
         }
         /// <returns>录入人员</returns>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("RD_RecordingName")]
+        [JsonProperty("RD_RecordingName")]
         public string RecordingName
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -208,7 +209,7 @@ namespace BankBase.Business.RequestDataItems
             set;
         }
         /// <returns>录入时间</returns>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("RD_RecordingTime")]
+        [JsonProperty("RD_RecordingTime")]
         public string RecordingTime
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -217,7 +218,7 @@ namespace BankBase.Business.RequestDataItems
             set;
         }
         /// <returns>费用明细通知书ID</returns>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("BANK_EXPEND_DETAILID")]
+        [JsonProperty("BANK_EXPEND_DETAILID")]
         public string BANK_EXPEND_DETAILID
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -226,7 +227,7 @@ namespace BankBase.Business.RequestDataItems
             set;
         }
         /// <returns>base64图片数组，收费单必传！</returns>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("byteCodeFiles")]
+        [JsonProperty("byteCodeFiles")]
         public string[] FileContent
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

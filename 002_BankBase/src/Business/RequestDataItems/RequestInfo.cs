@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using System;
+using Newtonsoft.Json;
 
 namespace BankBase.Business.RequestDataItems
 {
@@ -9,7 +10,7 @@ namespace BankBase.Business.RequestDataItems
     /// </summary>
     public class RequestInfo : IDisposable
     {
-        [global::Newtonsoft.Json.JsonPropertyAttribute("data")]
+        [JsonProperty("data")]
         public string RequestText
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -22,7 +23,7 @@ namespace BankBase.Business.RequestDataItems
         /// The checksum is not computed here; whoever fills RequestText must set this from that
         /// exact text, or the receiver can see a mismatch.
         /// </summary>
-        [global::Newtonsoft.Json.JsonPropertyAttribute("md5")]
+        [JsonProperty("md5")]
         public string Md5
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

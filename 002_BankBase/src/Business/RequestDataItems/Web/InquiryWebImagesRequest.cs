@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using BankBase.Business.RequestDataItems.Apply;
+using Newtonsoft.Json;
 
 namespace BankBase.Business.RequestDataItems.Web
 {
@@ -8,7 +9,7 @@ namespace BankBase.Business.RequestDataItems.Web
     /// </summary>
     public class InquiryWebImagesRequest : ApplyBasetRequest
     {
-        [global::Newtonsoft.Json.JsonPropertyAttribute("Authid")]
+        [JsonProperty("Authid")]
         public string Authid
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
