@@ -46,7 +46,7 @@ namespace BankBase.Business.RequestDataItems.App
         private string[] byteCodeFiles;
         private string remark;
         private string departMentId;
-        private string attachmentld;
+        private string attachmentId;
         private List<string> ossUrl;
         private string relevanceType;
         private string relevanceId;
@@ -562,15 +562,15 @@ namespace BankBase.Business.RequestDataItems.App
             get
             {
                 string result;
-                if ((result = this.attachmentld) == null)
+                if ((result = this.attachmentId) == null)
                 {
-                    result = (this.attachmentld = "");
+                    result = (this.attachmentId = "");
                 }
                 return result;
             }
             set
             {
-                this.attachmentld = value;
+                this.attachmentId = value;
             }
         }
 
