@@ -8,7 +8,7 @@ namespace BankBase.Business.ResponseDataItems.App
     /// </summary>
     public class CheckAuthorizedPwdResponse : AppBaseResponse
     {
-        private string _rec;
+        private string _ret;
 
         /// <summary>
         /// Kept as plain text from "data"; no structure is parsed here.
@@ -16,7 +16,7 @@ namespace BankBase.Business.ResponseDataItems.App
         private string _data;
 
         [JsonProperty("ret")]
-        public override string RepsCode { get => _rec; set => _rec = value; }
+        public override string RepsCode { get => _ret; set => _ret = value; }
 
         [JsonProperty("data")]
         public string Data { get => _data; set => _data = value; }
