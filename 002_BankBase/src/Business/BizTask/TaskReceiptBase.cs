@@ -87,8 +87,7 @@ namespace BankBase.Business.BizTask
 
         private async Task<bool> EnterReceiptView()
         {
-            var result = await DoEnterReceiptViewAsync();
-            return result;
+            return await DoEnterReceiptViewAsync();
         }
 
         protected virtual async Task<bool> DoEnterReceiptViewAsync()
@@ -103,9 +102,7 @@ namespace BankBase.Business.BizTask
 
         private async Task<bool> QueryReceipt(DateTime beginDate, DateTime endDate)
         {
-            var result = await DoQueryReceiptAsync(beginDate, endDate);           
-
-            return result;
+            return await DoQueryReceiptAsync(beginDate, endDate);
         }
         
         /// <summary>
@@ -127,8 +124,7 @@ namespace BankBase.Business.BizTask
 
         private async Task<bool> RecordReceipt(List<BankReceiptDetail> receiptInfos)
         {
-            var result = await DoRecordReceiptAsync(receiptInfos);
-            return result;
+            return await DoRecordReceiptAsync(receiptInfos);
         }
 
         /// <summary>
