@@ -22,11 +22,11 @@ namespace BankBase.Business
         /// </summary>
         public void ReportProgress(string taskId, bool isSuccess, int progress, string info)
         {
-            var text = "任务" + taskId + "进度" + progress + "：" + info;
+            var logLine = "任务" + taskId + "进度" + progress + "：" + info;
             if (isSuccess)
-                LogHelper.GetInstance().CommonCategory.Info(text);
+                LogHelper.GetInstance().CommonCategory.Info(logLine);
             else
-                LogHelper.GetInstance().CommonCategory.Error(text);
+                LogHelper.GetInstance().CommonCategory.Error(logLine);
         }
 
         /// <summary>

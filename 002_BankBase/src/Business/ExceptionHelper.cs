@@ -13,14 +13,14 @@ namespace BankBase.Business
         /// </summary>
         public static string HandlerException(Exception e)
         {
-            var text = new StringBuilder();
+            var description = new StringBuilder();
             for (var ex = e; ex != null; ex = ex.InnerException)
             {
-                if (text.Length > 0)
-                    text.Append(" --> ");
-                text.Append(ex.GetType().Name).Append(": ").Append(ex.Message);
+                if (description.Length > 0)
+                    description.Append(" --> ");
+                description.Append(ex.GetType().Name).Append(": ").Append(ex.Message);
             }
-            return text.ToString();
+            return description.ToString();
         }
     }
 }
