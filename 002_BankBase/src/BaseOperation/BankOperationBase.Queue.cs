@@ -14,8 +14,8 @@ namespace BankBase.BaseOperation
         /// </summary>
         protected BankOperationBase()
         {
-            EventManage.SetBankPassword -= acceptPanddwordSetting;
-            EventManage.SetBankPassword += acceptPanddwordSetting;
+            EventManage.SetBankPassword -= acceptPasswordSetting;
+            EventManage.SetBankPassword += acceptPasswordSetting;
         }
         #endregion
 
@@ -82,7 +82,7 @@ namespace BankBase.BaseOperation
         /// </summary>
         public void Free()
         {
-            EventManage.SetBankPassword -= acceptPanddwordSetting;
+            EventManage.SetBankPassword -= acceptPasswordSetting;
             Close();
         }
         #endregion

@@ -81,8 +81,8 @@ namespace BankBase.BaseOperation
         #region 登陆用户信息
         public string CurrentCard
         {
-            get { return userInfo; }
-            set { userInfo = value; }
+            get { return currentCard; }
+            set { currentCard = value; }
         }
 
         public string CurrentAccountName
@@ -132,7 +132,7 @@ namespace BankBase.BaseOperation
         #endregion
 
         #region 2020.12.26用户信息
-        private string userInfo;
+        private string currentCard;
         private string accountName;
         private string signCode;
         private string enterprisePassword;
@@ -200,10 +200,10 @@ namespace BankBase.BaseOperation
 
             
                 //退回Ukey或交易密码事件
-                EventManage.SetBankPassword -= acceptPanddwordSetting;
+                EventManage.SetBankPassword -= acceptPasswordSetting;
                 // The -= only removes a handler of this same instance. It keeps one subscription
                 // per object, but handlers of other instances stay attached to the event.
-                EventManage.SetBankPassword += acceptPanddwordSetting;
+                EventManage.SetBankPassword += acceptPasswordSetting;
             
         }
         #endregion
@@ -346,8 +346,8 @@ namespace BankBase.BaseOperation
         #region 加载银行账号信息
         protected bool LoadBankInfo(ref string account, ref string key)
         {
-            // Returns the stored user info and enterprise password, and always reports success.
-            account = userInfo;
+            // Returns the stored current card and enterprise password, and always reports success.
+            account = currentCard;
             key = enterprisePassword;
             return true;
         }
@@ -376,10 +376,10 @@ namespace BankBase.BaseOperation
             var path = DownLoadPathHelper.GetDownLoadPath(BankType, BankOperationType.Receipt);
             // The file name is the date as yyyy-MM-dd plus ".xls", with ";" appended.
             // Split(';')[0] removes the ";" again before the existence check.
-            var filePath00 = path + @"\" + date.ToString("yyyy-MM-dd") + ".xls;";
+            var filePath = path + @"\" + date.ToString("yyyy-MM-dd") + ".xls;";
 
             //判断文件是否存在
-            if (File.Exists(filePath00.Split(';')[0]))
+            if (File.Exists(filePath.Split(';')[0]))
             {
                 return true;
             }
@@ -417,12 +417,12 @@ namespace BankBase.BaseOperation
             var stopWatch = new System.Diagnostics.Stopwatch();
             stopWatch.Start();
 
-            var buttons = (Button)formListener.GetCurrentForm("查询");
-            buttons.FindForm().TopMost = true;
+            var queryButton = (Button)formListener.GetCurrentForm("查询");
+            queryButton.FindForm().TopMost = true;
             // The click goes through DelegateService rather than being called directly. TopMost is
             // set again afterwards.
-            EventManage.DelegateService(buttons.PerformClick);
-            buttons.FindForm().TopMost = true;
+            EventManage.DelegateService(queryButton.PerformClick);
+            queryButton.FindForm().TopMost = true;
             Log.Info("点击查询");
             Log.Info("点击查询完成");
 
@@ -635,7 +635,7 @@ namespace BankBase.BaseOperation
             });
         }
 
-        private void acceptPanddwordSetting(object sender, PasswordOperationEventArgs e)
+        private void acceptPasswordSetting(object sender, PasswordOperationEventArgs e)
         {
             // Only the transaction password type is handled. For it, the value arrives in the
             // UKeyPassword field. Other types are ignored.
