@@ -279,7 +279,7 @@ namespace BankBase.BaseOperation
 
                 // The page failure text replaces the message in the info box only when the
                 // configured keyword appears in the bank remark of a failed transfer.
-                string cenMsg = null;
+                string pageFailureMessage = null;
                 if (msg == "转账失败" && !string.IsNullOrWhiteSpace(submitResult.BankSubmitRemark))
                 {
                     var key = ConfigurationManager.AppSettings["FailureKeywords:失败关键词获取"];
@@ -290,20 +290,20 @@ namespace BankBase.BaseOperation
                             var errMsg = Session.Instance.WebDocument.GetHtml(PagePath.FailureMessage);
                             if (!string.IsNullOrWhiteSpace(errMsg))
                             {
-                                cenMsg = errMsg;
+                                pageFailureMessage = errMsg;
                             }
                         }
                     }
                 }
 
-                TaskData taskData = null;
-                TransferData transferData1 = null;
+                TaskData completedTask = null;
+                TransferData completedBatch = null;
                 // Storing the result and checking for an empty remark list happen together under
                 // the lock, so only one caller sees the empty list and captures the batch for
                 // completion.
                 Act.Common.LockerHelper.Lock("放入结果: " + approve.CurTask.RemarkData.TransId, "TradeResult", LockerId, () =>
                 {
-                    LogHelper.GetInstance().CommonCategory.Info("成功放入结果：" + submitResult.BankApproveId + "-批次ID：" + (long)submitResult.BankApproveIdPkg + "-" + submitResult.UpdateTime );
+                    LogHelper.GetInstance().CommonCategory.Info("成功放入结果：" + submitResult.BankApproveId + "-批次ID：" + submitResult.BankApproveIdPkg + "-" + submitResult.UpdateTime );
                     // The key is the approve id, the update time and the integer package id joined
                     // by underscores, e.g. "42_T_7".
                     BankTradeResult.Instance.Add(submitResult.BankApproveId + "_" + submitResult.UpdateTime + "_" +(int)submitResult.BankApproveIdPkg, submitResult);
@@ -316,22 +316,22 @@ namespace BankBase.BaseOperation
                             "当前银行{0}批次上传结果：交易状态：{1}；交易备注:{2},交易流水{3}",
                             approve.CurTask.LoginResult.BankID,
                             "交易成功", msg, bankMsg);
-                        taskData = context;
-                        transferData1 = approve.CurTask.RemarkData;
+                        completedTask = context;
+                        completedBatch = approve.CurTask.RemarkData;
 
                     }
                 });
 
                 if (CEnv.Instance.AutoShowInfo)
                 {
-                    IoC.Instance.Resolve<IupMessageBoxService>().ShowMessage("支付成功：" + (cenMsg ?? msg));
+                    IoC.Instance.Resolve<IupMessageBoxService>().ShowMessage("支付成功：" + (pageFailureMessage ?? msg));
                 }
 
                 // The batch completes, the callback runs and the next batch is fetched only when the
                 // remark list was empty inside the lock.
-                if (transferData1 != null && taskData != null)
+                if (completedBatch != null && completedTask != null)
                 {
-                    TaskCompleted(taskData, transferData1);
+                    TaskCompleted(completedTask, completedBatch);
                     result?.Invoke();
                     CompleteRemark(approve.CurTask.Results,approve.CurTask.RemarkData);
                 }
