@@ -18,7 +18,7 @@ namespace BankBase.ApiUtil
         /// <summary>
         /// 指定长度的随机字母数字串（用作文件名）
         /// </summary>
-        public static string RomdonString(int length)
+        public static string RandomString(int length)
         {
             var builder = new StringBuilder(length);
             lock (random)

@@ -51,8 +51,7 @@ namespace BankBase.Banks
 
 		protected bool SendBankTraceDetail(BankTraceDetail detail)
 		{
-			bool result = true;
-			return result;
+			return true;
 		}
 
 		/// <summary>
@@ -65,12 +64,12 @@ namespace BankBase.Banks
 			string serializationContractFilePath = "";
 			try
 			{
-				string text = SerializationUtil.RomdonString(20);
+				string fileName = SerializationUtil.RandomString(20);
 				string[] array = bankHandleResultStr.Split(new char[]
 				{
 					'|'
 				});
-				string serializationContractFilePath2 = LocalDataModel.GetSerializationContractFilePath(text);
+				string filePath = LocalDataModel.GetSerializationContractFilePath(fileName);
 				BatchResult data = new BatchResult
 				{
 					ResultType = array[0],
@@ -89,11 +88,11 @@ namespace BankBase.Banks
 					Statu = ((array[0] == "S") ? FlowStatus.Success : FlowStatus.Failed),
 					handleResult = bankHandleResultStr
 				};
-				string txt = SerializationUtil.ObjectToXmlStr<BatchResult>(data);
-				File.WriteAllText(serializationContractFilePath2, txt, new UTF8Encoding(true));
+				string xml = SerializationUtil.ObjectToXmlStr<BatchResult>(data);
+				File.WriteAllText(filePath, xml, new UTF8Encoding(true));
 				// This is set only after the write succeeds, so a failed write leaves the path
 				// empty rather than naming a file that was never written.
-				serializationContractFilePath = LocalDataModel.GetSerializationContractFilePath(text);
+				serializationContractFilePath = LocalDataModel.GetSerializationContractFilePath(fileName);
 			}
 			catch
 			{
@@ -104,10 +103,10 @@ namespace BankBase.Banks
 			{
 				'|'
 			});
-			bool flag = array2[0] == "S";
+			bool isSuccess = array2[0] == "S";
 			WebSocketManager.AsyncCall<UploadBatchTransferResultModel>(ApproveAction.UploadTransfer, new UploadBatchTransferResultModel
 			{
-				state = flag,
+				state = isSuccess,
 				message = msg,
 				index = (int)this.MWebDocument.TransferTaskInfo.Index,
 				taskId = this.MWebDocument.TransferTaskInfo.taskId,
@@ -123,22 +122,20 @@ namespace BankBase.Banks
 				// has results, and empty strings otherwise. The raw reply is always passed third.
 				if (approveResult.result.Count > 0)
 				{
-					ResultFunc result2 = result;
-					if (result2 == null)
+					if (result == null)
 					{
 						return;
 					}
-					result2(approveResult.result[0].ToString(), approveResult.message, data);
+					result(approveResult.result[0].ToString(), approveResult.message, data);
 					return;
 				}
 				else
 				{
-					ResultFunc result3 = result;
-					if (result3 == null)
+					if (result == null)
 					{
 						return;
 					}
-					result3("", "", data);
+					result("", "", data);
 					return;
 				}
 			});

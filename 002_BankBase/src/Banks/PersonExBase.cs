@@ -54,12 +54,12 @@ namespace BankBase.Banks
 			string serializationContractFilePath = "";
 			try
 			{
-				string text = SerializationUtil.RomdonString(20);
+				string fileName = SerializationUtil.RandomString(20);
 				string[] array = bankHandleResultStr.Split(new char[]
 				{
 					'|'
 				});
-				string serializationContractFilePath2 = LocalDataModel.GetSerializationContractFilePath(text);
+				string filePath = LocalDataModel.GetSerializationContractFilePath(fileName);
 				BatchResult data = new BatchResult
 				{
 					ResultType = array[0],
@@ -78,11 +78,11 @@ namespace BankBase.Banks
 					Statu = ((array[0] == "S") ? FlowStatus.Success : FlowStatus.Failed),
 					handleResult = bankHandleResultStr
 				};
-				string txt = SerializationUtil.ObjectToXmlStr<BatchResult>(data);
-				File.WriteAllText(serializationContractFilePath2, txt, new UTF8Encoding(true));
+				string xml = SerializationUtil.ObjectToXmlStr<BatchResult>(data);
+				File.WriteAllText(filePath, xml, new UTF8Encoding(true));
 				// The path is assigned only once the file has been written, so any failure before
 				// this point leaves it empty.
-				serializationContractFilePath = LocalDataModel.GetSerializationContractFilePath(text);
+				serializationContractFilePath = LocalDataModel.GetSerializationContractFilePath(fileName);
 			}
 			catch
 			{
@@ -112,22 +112,20 @@ namespace BankBase.Banks
 				// two empty strings. It always gets the raw reply.
 				if (approveResult.result.Count > 0)
 				{
-					ResultFunc result2 = result;
-					if (result2 == null)
+					if (result == null)
 					{
 						return;
 					}
-					result2(approveResult.result[0].ToString(), approveResult.message, data);
+					result(approveResult.result[0].ToString(), approveResult.message, data);
 					return;
 				}
 				else
 				{
-					ResultFunc result3 = result;
-					if (result3 == null)
+					if (result == null)
 					{
 						return;
 					}
-					result3("", "", data);
+					result("", "", data);
 					return;
 				}
 			});
@@ -139,8 +137,7 @@ namespace BankBase.Banks
 
 		protected bool SendBankTraceDetail(BankTraceDetail detail)
 		{
-			bool result = true;
-			return result;
+			return true;
 		}
 
 		public void Free()
