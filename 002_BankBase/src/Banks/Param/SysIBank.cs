@@ -21,23 +21,20 @@ namespace BankBase.Banks.Param
 		/// </summary>
 		public bool Load(Action<string> resultMethod)
 		{
-			bool flag = false;
-			object obj = this.syncRoot;
-			lock (obj)
+			bool loaded = false;
+			lock (this.syncRoot)
 			{
 				try
 				{
-					string text = this.shareMem.ReadString();
-					bool flag2 = !string.IsNullOrEmpty(text);
-					if (flag2)
+					string json = this.shareMem.ReadString();
+					if (!string.IsNullOrEmpty(json))
 					{
-						SysIBankParam sysIBankParam = text.FromJSON<SysIBankParam>();
-						bool flag3 = sysIBankParam != null;
-						if (flag3)
+						SysIBankParam sysIBankParam = json.FromJSON<SysIBankParam>();
+						if (sysIBankParam != null)
 						{
 							this.SysIBankParam = sysIBankParam;
-							flag = true;
-							resultMethod?.Invoke(text);
+							loaded = true;
+							resultMethod?.Invoke(json);
 						}
 					}
 				}
@@ -45,7 +42,7 @@ namespace BankBase.Banks.Param
 				{
 				}
 			}
-			return flag;
+			return loaded;
 		}
 
 		/// <summary>
