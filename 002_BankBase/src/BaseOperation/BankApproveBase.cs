@@ -176,10 +176,10 @@ namespace BankBase.BaseOperation
         /// <summary>
         ///     查询交易明细
         /// </summary>
-        /// <param name="formDate"></param>
+        /// <param name="fromDate"></param>
         /// <param name="toDate"></param>
         /// <param name="card"></param>
-        protected virtual bool QueryDetails(DateTime formDate, DateTime toDate, string card,
+        protected virtual bool QueryDetails(DateTime fromDate, DateTime toDate, string card,
             ref List<BankTraceDetail> bankTraceDetails, out string errTip)
         {
             // The out parameter must be assigned on every path; an empty string means no error
@@ -202,7 +202,7 @@ namespace BankBase.BaseOperation
         /// <summary>
         /// Overload that fills a flows entity instead of a list of details.
         /// </summary>
-        protected virtual bool QueryDetails(DateTime formTime, DateTime toTime, string card,
+        protected virtual bool QueryDetails(DateTime fromTime, DateTime toTime, string card,
             ref BankFlowsEntity bankFlowsEntity, out string errTip)
         {
             errTip = "";
