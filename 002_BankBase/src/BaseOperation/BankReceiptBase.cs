@@ -120,7 +120,7 @@ namespace BankBase.BaseOperation
                 }
             }
             // Every case not handled above returns an empty string.
-            return string.Empty; ;
+            return string.Empty;
         }
 
         #endregion
