@@ -99,11 +99,11 @@ namespace BankBase.Banks
 			}
 			// Split again outside the try so the success flag is still known when the XML step
 			// failed. An empty string gives one empty field, which counts as failure.
-			string[] array2 = bankHandleResultStr.Split(new char[]
+			string[] fields = bankHandleResultStr.Split(new char[]
 			{
 				'|'
 			});
-			bool isSuccess = array2[0] == "S";
+			bool isSuccess = fields[0] == "S";
 			WebSocketManager.AsyncCall<UploadBatchTransferResultModel>(ApproveAction.UploadTransfer, new UploadBatchTransferResultModel
 			{
 				state = isSuccess,

@@ -89,11 +89,11 @@ namespace BankBase.Banks
 			}
 			// Parsed outside the try so that isSuccess exists even when building the result
 			// failed. Any first field other than "S", including an empty string, reports failure.
-			string[] array2 = bankHandleResultStr.Split(new char[]
+			string[] fields = bankHandleResultStr.Split(new char[]
 			{
 				'|'
 			});
-			bool isSuccess = array2[0] == "S";
+			bool isSuccess = fields[0] == "S";
 			WebSocketManager.AsyncCall<UploadBatchTransferResultModel>(ApproveAction.UploadTransfer, new UploadBatchTransferResultModel
 			{
 				state = isSuccess,
