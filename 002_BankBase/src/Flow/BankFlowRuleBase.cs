@@ -52,9 +52,7 @@ namespace BankBase.Flow
         /// <returns></returns>
         public virtual List<FlowDateInfo> GetFlowDateInfo(DateTime beginTime, DateTime endTime)
         {
-            List<FlowDateInfo> result = new List<FlowDateInfo> { new FlowDateInfo { EndDate = endTime, BeginDate = beginTime } };
-
-            return result;
+            return new List<FlowDateInfo> { new FlowDateInfo { EndDate = endTime, BeginDate = beginTime } };
         }
 
     }

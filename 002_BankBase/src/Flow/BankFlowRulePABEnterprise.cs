@@ -21,9 +21,7 @@ namespace BankBase.Flow
         /// </summary>
         public override List<FlowDateInfo> GetFlowDateInfo(DateTime beginTime, DateTime endTime)
         {
-            List<FlowDateInfo> result = new List<FlowDateInfo> { new FlowDateInfo { EndDate = endTime, BeginDate = beginTime } };
-
-            return result;
+            return new List<FlowDateInfo> { new FlowDateInfo { EndDate = endTime, BeginDate = beginTime } };
         }
 
     }

@@ -93,9 +93,7 @@ namespace BankBase.Receipt
         {
             // The base answers the whole range as one period, as the flow rule base does; a rule
             // whose bank must split the range overrides this.
-            List<ReceiptDateInfo> result = new List<ReceiptDateInfo> { new ReceiptDateInfo { EndDate = endTime, BeginDate = beginTime } };
-
-            return result;
+            return new List<ReceiptDateInfo> { new ReceiptDateInfo { EndDate = endTime, BeginDate = beginTime } };
         }
 
 
