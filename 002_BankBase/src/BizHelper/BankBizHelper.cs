@@ -20,7 +20,7 @@ namespace BankBase.BizHelper
         /// <summary>
         /// Maps each BankType to its implementation types; InitBankType fills it.
         /// </summary>
-        private readonly Dictionary<BankType, List<Type>> bankType = new Dictionary<BankType, List<Type>>();
+        private readonly Dictionary<BankType, List<Type>> typesByBank = new Dictionary<BankType, List<Type>>();
 
         public static BankBizHelper Instance
         {
@@ -56,7 +56,7 @@ namespace BankBase.BizHelper
                 .ToList();
             lock (syncobj)
             {
-                this.bankType[bankType] = types;
+                this.typesByBank[bankType] = types;
             }
         }
 
@@ -64,7 +64,7 @@ namespace BankBase.BizHelper
         /// 返回要获取的实例。
         /// </summary>
         /// <typeparam name="T">泛型定义</typeparam>
-        /// <param name="bankType">BankType0</param>
+        /// <param name="bankType">银行类型。</param>
         /// <returns>Type</returns>
         public T GetOperationInstance<T>(BankType bankType) where T : class,IBankOperation
         {
@@ -85,9 +85,9 @@ namespace BankBase.BizHelper
         /// 返回要获取的实例。
         /// </summary>
         /// <typeparam name="T">泛型定义</typeparam>
-        /// <param name="bankType">BankType0</param>
+        /// <param name="bankType">银行类型。</param>
         /// <returns>Type</returns>
-        public T GetContantsInstance<T>(BankType bankType) where T : class,IBankContents
+        public T GetContentsInstance<T>(BankType bankType) where T : class,IBankContents
         {
             return CreateInstance<T>(bankType, null);
         }
@@ -105,7 +105,7 @@ namespace BankBase.BizHelper
             List<Type> types;
             lock (syncobj)
             {
-                if (!this.bankType.TryGetValue(bankType, out types))
+                if (!this.typesByBank.TryGetValue(bankType, out types))
                     return null;
             }
             Type type = types.FirstOrDefault(t => typeof(T).IsAssignableFrom(t));
