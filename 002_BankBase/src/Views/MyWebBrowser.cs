@@ -33,7 +33,7 @@ namespace BankBase.Views
             /// An empty body means no help window is ever shown.
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
-            void UnsafeNativeMethods.IDocHostShowUI.ShowHelp(ref UnsafeNativeMethods._RemotableHandle a, string b, uint e, uint i, UnsafeNativeMethods.tagPOINT m, object n)
+            void UnsafeNativeMethods.IDocHostShowUI.ShowHelp(ref UnsafeNativeMethods._RemotableHandle hwnd, string pszHelpFile, uint uCommand, uint dwData, UnsafeNativeMethods.tagPOINT ptMouse, object pDispatchObjectHit)
             {
             }
 
@@ -42,22 +42,22 @@ namespace BankBase.Views
             /// none appears.
             /// </summary>
             [MethodImpl(MethodImplOptions.NoInlining)]
-            void UnsafeNativeMethods.IDocHostShowUI.ShowMessage(ref UnsafeNativeMethods._RemotableHandle a, string b, string e, uint i, string m, uint n, out int o)
+            void UnsafeNativeMethods.IDocHostShowUI.ShowMessage(ref UnsafeNativeMethods._RemotableHandle hwnd, string lpstrText, string lpstrCaption, uint dwType, string lpstrHelpFile, uint dwHelpContext, out int plResult)
             {
                 // The out value must be assigned before returning; zero is the reported dialog
                 // result.
-                o = 0;
+                plResult = 0;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public int QueryStatus(ref Guid a, int b, NativeMethods.OLECMD e, IntPtr i)
+            public int QueryStatus(ref Guid pguidCmdGroup, int cCmds, NativeMethods.OLECMD prgCmds, IntPtr pCmdText)
             {
                 // Returns zero, which is S_OK in COM terms, for every command queried.
                 return 0;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public int Exec(ref Guid a, int b, int e, object[] i, int m)
+            public int Exec(ref Guid pguidCmdGroup, int nCmdID, int nCmdexecopt, object[] pvaIn, int pvaOut)
             {
                 // Returns zero, which is S_OK, so every command counts as handled and no default
                 // action follows, script error dialogs included.
