@@ -26,7 +26,7 @@ namespace BankBase.Tools.Converter.PinYin
         {
             var PingYinList = PinYinConverter.GetPinYin(str);
             // Keeps only the characters equal to the first character of each string, so "solmeren"
-            // becomes "a" and "aab" becomes "aa".
+            // becomes "s" and "aab" becomes "aa".
             var TotalPingYin = PingYinList?.Select(a => new string(a.ToCharArray().Where(b => a.ToCharArray()[0] == b).ToArray())).ToList();
             var TotalPingYinList = TotalPingYin.Where(t =>
              {
@@ -41,27 +41,25 @@ namespace BankBase.Tools.Converter.PinYin
             // Takes one leading character per entry. An empty entry yields '\0', because
             // FirstOrDefault returns the default char.
             var FirstPingYin = TotalPingYinList?.Select(t => new string(t.ToCharArray().FirstOrDefault(), 1)).ToList();
-            string First = "";
+            string first = "";
             FirstPingYin.ForEach(p =>
             {
-                First = First + p;
+                first = first + p;
             });
             // An exact bank-name match in the bank data replaces both computed codes with BankCode
             // and BankType.
-            var keyBankName = BankDatumData.Value.BankDatumList.Where(b => b.BankName == str).FirstOrDefault();
-            if (keyBankName != null)
+            var bankDatum = BankDatumData.Value.BankDatumList.Where(b => b.BankName == str).FirstOrDefault();
+            if (bankDatum != null)
             {
-                First = keyBankName.BankCode;
-                total = keyBankName.BankType;
+                first = bankDatum.BankCode;
+                total = bankDatum.BankType;
             }
             // Each list holds a single joined string, not one entry per syllable.
-            var pinYin = new PingYinModel
+            return new PingYinModel
             {
-                FirstPingYin = new List<string>() { First },
+                FirstPingYin = new List<string>() { first },
                 TotalPingYin = new List<string>() { total }
             };
-
-            return pinYin;
         }
     }
 }
