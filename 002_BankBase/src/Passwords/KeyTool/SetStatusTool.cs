@@ -52,22 +52,22 @@ namespace BankBase.Passwords.KeyTool
         {
             get
             {
-                byte[] bs = new byte[256];
-                GetKeyboardState(bs);
+                byte[] keyState = new byte[256];
+                GetKeyboardState(keyState);
                 // 0x14 is Caps Lock, and bit 0 of its state byte is the toggle state rather than
                 // whether the key is pressed.
-                return (bs[0x14] & 1) == 1;
+                return (keyState[0x14] & 1) == 1;
             }
         }
 
         /// <summary>
         /// 设置大写锁定
         /// </summary>
-        public static void SetCapsLock(bool result)
+        public static void SetCapsLock(bool isOn)
         {
             // Caps Lock toggles, so it is pressed only when the current state differs from the one
             // wanted, which makes repeated calls harmless.
-            if (CapsLockStatus != result)
+            if (CapsLockStatus != isOn)
             {
                 KeyBoardDo(0x14);
             }
