@@ -15,7 +15,7 @@ namespace BankBase.Banks
 
 		public abstract bool HasPersonal { get; }
 
-		public abstract Image GetBackgroundImage();
+		public abstract Image GetBackgroupImage();
 
 		public abstract Image GetTitleImage();
 
