@@ -10,6 +10,7 @@ using BankBase.Business.ConfigPack;
 using BankBase.Business.ResponseDataItems;
 using BankBase.CallBackModule;
 using BankBase.Services;
+using Newtonsoft.Json;
 
 namespace BankBase.BaseOperation
 {
@@ -187,7 +188,7 @@ namespace BankBase.BaseOperation
             BankSubmitResult submitResult = null;
             try
             {
-                submitResult = NewtonJson.Deserialize<BankSubmitResult>(bankHandleResultStr);
+                submitResult = JsonConvert.DeserializeObject<BankSubmitResult>(bankHandleResultStr);
             }
             catch
             {
@@ -352,7 +353,7 @@ namespace BankBase.BaseOperation
             LogHelper.GetInstance().CommonCategory.Info("交易备注处理开始 taskId=" + tradeData.TransId + " updateTime=" + tradeData.UpdateTime + " 状态=" + tradeData.trace_status + " 备注=" + tradeData.remarks);
             if (result.Exists(e => e.Error != null))
             {
-                LogHelper.GetInstance().CommonCategory.Info("上传回单中存在上传报错信息，结果为：" + NewtonJson.Serialize(result));
+                LogHelper.GetInstance().CommonCategory.Info("上传回单中存在上传报错信息，结果为：" + JsonConvert.SerializeObject(result));
                 WebsocketOut.Instance.ErrorSocketOut();
             }
 
@@ -454,12 +455,12 @@ namespace BankBase.BaseOperation
         {
             if (result.IsSuccess())
             {
-                LogHelper.GetInstance().CommonCategory.Info("获取待办交易上限成功，记录在上传客户状态区，结果为：" + NewtonJson.Serialize(result) + "-全局ID" + this.GetHashCode(), false);
+                LogHelper.GetInstance().CommonCategory.Info("获取待办交易上限成功，记录在上传客户状态区，结果为：" + JsonConvert.SerializeObject(result) + "-全局ID" + this.GetHashCode(), false);
             }
             else
             {
                 Session.Instance.TaskCount++;
-                LogHelper.GetInstance().CommonCategory.Info("当前查询交易失败,退出，失败次数：" + Session.Instance.TaskCount + "，结果为：" + NewtonJson.Serialize(result) + "-全局ID" + this.GetHashCode(), false);
+                LogHelper.GetInstance().CommonCategory.Info("当前查询交易失败,退出，失败次数：" + Session.Instance.TaskCount + "，结果为：" + JsonConvert.SerializeObject(result) + "-全局ID" + this.GetHashCode(), false);
 
                 if (Session.Instance.TaskCount >= 3)
                 {

@@ -7,6 +7,7 @@ using BankBase.Business.RequestDataItems.Web;
 using BankBase.Business.ResponseDataItems;
 using BankBase.Business.ResponseDataItems.Apply;
 using BankBase.Business.ResponseDataItems.Web;
+using Newtonsoft.Json;
 
 namespace BankBase.CallBackModule
 {
@@ -33,7 +34,7 @@ namespace BankBase.CallBackModule
                     {
                         datetime = DateTimeOffset.Now.ToUnixTimeMilliseconds(),
                         TraceSequence = submitResult.BankApproveId,
-                        BankHandleResult = NewtonJson.Serialize(submitResult),
+                        BankHandleResult = JsonConvert.SerializeObject(submitResult),
                         Bank = bank,
                         Reason = customerFeedBack
                     });
