@@ -87,7 +87,7 @@ namespace BankBase.BizHelper
         /// <typeparam name="T">泛型定义</typeparam>
         /// <param name="bankType">银行类型。</param>
         /// <returns>Type</returns>
-        public T GetContentsInstance<T>(BankType bankType) where T : class,IBankContents
+        public T GetContantsInstance<T>(BankType bankType) where T : class,IBankContents
         {
             return CreateInstance<T>(bankType, null);
         }
